@@ -1,0 +1,71 @@
+// Stand-in for MicroLibrary.MicroTimer, an outside microsecond timer that no registry serves.
+// A small working replacement: a periodic timer on its own background thread.
+using System;
+using System.Diagnostics;
+using System.Threading;
+
+namespace MicroLibrary
+{
+    public class MicroTimerEventArgs : EventArgs
+    {
+        public int TimerCount;
+        public long ElapsedMicroseconds;
+    }
+
+    public class MicroTimer
+    {
+        public delegate void MicroTimerElapsedEventHandler(object sender, MicroTimerEventArgs timerEventArgs);
+        public event MicroTimerElapsedEventHandler MicroTimerElapsed;
+
+        private long interval = 1000;
+        private volatile int generation;
+        private volatile bool running;
+
+        /// <summary>Period in microseconds.</summary>
+        public long Interval
+        {
+            get { return Interlocked.Read(ref interval); }
+            set { Interlocked.Exchange(ref interval, Math.Max(1, value)); }
+        }
+
+        public bool Enabled { get { return running; } }
+
+        public void Start()
+        {
+            int gen = Interlocked.Increment(ref generation);
+            running = true;
+            Thread t = new Thread(() => Run(gen));
+            t.IsBackground = true;
+            t.Priority = ThreadPriority.Highest;
+            t.Start();
+        }
+
+        /// <summary>Stops the timer; may be called from inside the handler, it does not wait.</summary>
+        public void Stop()
+        {
+            Interlocked.Increment(ref generation);
+            running = false;
+        }
+
+        private void Run(int gen)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            long next = Interval;
+            int count = 0;
+            while (gen == generation)
+            {
+                long now = sw.ElapsedTicks * 1000000L / Stopwatch.Frequency;
+                long wait = next - now;
+                if (wait > 2000) Thread.Sleep((int)(wait / 1000) - 1);
+                else if (wait > 0) Thread.SpinWait(50);
+                else
+                {
+                    if (gen != generation) break;
+                    MicroTimerElapsed?.Invoke(this, new MicroTimerEventArgs { TimerCount = ++count, ElapsedMicroseconds = now });
+                    next += Interval;
+                    if (next < now) next = now + Interval;
+                }
+            }
+        }
+    }
+}
