@@ -1,16 +1,7 @@
 using System;
-using System.IO;
-using System.Collections.Generic;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 using NationalInstruments.DAQmx;
-using USBKarteLib;
-using System.Windows.Forms.DataVisualization.Charting;
-
-using ChartTool;
-using System.Data.Odbc;
 
 namespace DAQmx_Basics
 {

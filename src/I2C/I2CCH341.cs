@@ -58,7 +58,7 @@ namespace I2C
         private double gainVD = 1;
 
         private string DacAdr1 = "C4";
-        private string DacAdr2 = "C0";
+        private string DacAdr2 = "C2";
 
         public I2CCH341()
         {

@@ -1,14 +1,7 @@
 using System;
 using System.Drawing;
 using System.Windows.Forms;
-using System.IO;
-using System.IO.Ports;
-using System.Globalization;
-using Microsoft.Win32;
-using USBKarteLib;
-using NationalInstruments.DAQmx;
 using NationalInstruments.VisaNS;
-using System.Windows.Forms.DataVisualization.Charting;
 using TestRegistry;
 
 namespace VELVARIX7CSharp

@@ -1,14 +1,9 @@
 using System;
-using System.Diagnostics;
-using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 
 using NationalInstruments.DAQmx;
 using MicroLibrary;
 
-using USBKarteLib;
-using cRIOAccessLib;
 namespace es_PendelDemo10
 {
     public partial class Form1 : Form
