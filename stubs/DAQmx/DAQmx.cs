@@ -25,7 +25,7 @@ namespace NationalInstruments.DAQmx
     /// <summary>The simulated devices. Channels are named as in DAQmx, e.g. "Dev1/ao0", "Dev2/ctr0".</summary>
     public static class DaqSimulator
     {
-        public static readonly string[] Devices = { "Dev1", "Dev2" };
+        static readonly string[] Devices = { "Dev1", "Dev2" };
         static readonly Dictionary<string, double> voltage = new Dictionary<string, double>();
         static readonly Dictionary<string, int> count = new Dictionary<string, int>();
 

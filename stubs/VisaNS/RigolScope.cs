@@ -15,7 +15,6 @@ namespace NationalInstruments.VisaNS
 {
     internal class RigolScope
     {
-        public static readonly RigolScope Local = new RigolScope();
         const int Points = 600, YRef = 100;
         static readonly CultureInfo inv = CultureInfo.InvariantCulture;
 
@@ -28,8 +27,9 @@ namespace NationalInstruments.VisaNS
         };
         // shape, amplitude (V), frequency (Hz); V/div and offset of CH1..CH4
         static readonly string[] shape = { "SIN", "SQU", "TRI", "SIN" };
-        static readonly double[] amp = { 2, 1, 1.5, 0.4 }, freq = { 1000, 1000, 500, 3000 };
-        static readonly string[] scale = { "1", "0.5", "1", "0.2" }, offset = { "1.5", "-1", "0", "-0.4" };
+        static readonly double[] amp = { 1, 0.5, 1, 0.2 }, freq = { 1000, 1000, 500, 3000 };
+        static readonly string[] scale = { "1", "0.5", "1", "0.2" }, offset = { "3", "0.5", "-1", "-0.6" };
+        public static readonly RigolScope Local = new RigolScope();
 
         RigolScope()
         {
