@@ -4,7 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Text;
 using System.Windows.Forms;
-using NationalInstruments.DAQmx;
 using System.IO;
 
 namespace VELVARIX7CSharp

@@ -1778,6 +1778,7 @@ namespace VELVARIX7CSharp
 			double x2 = 0;
 			meinMain.ConvertToDouble(Edidentto.Text, ref x2);
 			this.t0LS = (x2 / 1000);
+			this.tzLS = (double)SpEddelay.Value * t0LS;
 			meinMain.LSoffOK(rtypeLS);
             List<string> temp = new List<string>();
             temp.Add("Identified by LS Offline"); // 0

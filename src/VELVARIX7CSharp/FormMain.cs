@@ -13,9 +13,7 @@ using ZPR;
 using idregress;
 using UScope;
 using Schwarze;
-using VELVARIX7CSharp.TFCleanGraph;
 using VELVARIX7CSharp.Hardwaretools;
-using VELVARIX7CSharp.TextControls;
 using CraneModelMirevio;
 using RealTimerDevice;
 
@@ -770,6 +768,8 @@ namespace VELVARIX7CSharp
         #endregion som t
         private void info1_Click(object sender, System.EventArgs e)
         {
+            frminfo.Show();
+            frminfo.BringToFront();
         }
         private void N2pointcontrollerident1_Click(object sender, System.EventArgs e)
         {

@@ -118,10 +118,12 @@ namespace VELVARIX7CSharp.Hardwaretools
             timer1.Stop();
         }
 
-        private void Form1_FormClosed(object sender, FormClosedEventArgs e)
+        private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
             _microTimer.Stop();
             timer1.Stop();
+            e.Cancel = true;
+            Hide();
         }
 
         private void timer1_Tick(object sender, EventArgs e)
@@ -621,7 +623,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             this.Margin = new System.Windows.Forms.Padding(6);
             this.Name = "FormADCLinCheck";
             this.Text = "Linearity check ";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Form1_FormClosed);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.Form1_FormClosing);
             this.groupBox1.ResumeLayout(false);
             this.groupBox1.PerformLayout();
             this.groupBox2.ResumeLayout(false);
