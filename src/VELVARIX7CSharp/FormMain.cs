@@ -581,7 +581,7 @@ namespace VELVARIX7CSharp
                 fcontrdes.edk.Text = test.ToString("g5");
                 ConvertToDouble(fregress.par2.Text, ref test);
                 fcontrdes.Edt1.Text = test.ToString("g5");
-                ConvertToDouble(fregress.par5.Text, ref test);
+                ConvertToDouble(fregress.par4.Text, ref test);
                 fcontrdes.edtt.Text = test.ToString("g5");
             }
             // For "3pt1" the fields are written first and then read back into the model variables,
