@@ -1038,8 +1038,7 @@ namespace DFUFK
 
 			theList = new List<string>();
 			SaveDialog1.FilterIndex = 1;
-			// rkoefz/rkoefn are saved as they were on the last Factor or Grid2array call. Grid
-			// edits made after that are not saved.
+			this.Grid2array();
 			SaveDialog1.FileName = ecomment.Text + ".UFK";
 
 			if (SaveDialog1.ShowDialog() == DialogResult.OK) 
@@ -1091,7 +1090,7 @@ namespace DFUFK
 
 			theList = new List<string>();
 			SaveDialog2.FilterIndex = 1;
-			SaveDialog2.FileName = this.ecomment.Text + ".UFK";
+			SaveDialog2.FileName = this.ecomment.Text + ".zk";
 
 			if (SaveDialog2.ShowDialog() == DialogResult.OK) 
 			{
