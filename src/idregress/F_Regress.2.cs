@@ -2,13 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using System.IO; 
-using System.Timers;
-using sExIn3;
-using ChartTool;
-using cRIO;
-using USBKarte;
-using System.Windows.Forms.DataVisualization.Charting;
-using uDAQ_Schnittstelle;
 namespace idregress
 {
 	public partial class F_Regress : Form

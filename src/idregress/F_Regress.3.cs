@@ -4,8 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using ChartTool;
-using System.Threading;
 
 namespace idregress
 {
@@ -266,7 +264,7 @@ namespace idregress
 				_microTimer.Stop();
 
 				buttonStep.Enabled=true;
-				meinMain.DACoutput(0,(double)nUDVbs.Value);
+				meinMain.DACoutput((short)nudChanDA.Value,(double)nUDVbs.Value);
 				timerDisplaySRMeasure.Enabled=false;
 				chart2D1.clearAll();
 				TabControl.SelectedTab=TSCurve;

@@ -1,18 +1,3 @@
-using ChartTool;
-using DT2PT1._06_flow;
-using NationalInstruments.DAQmx;
-using System;
-using System.Collections.Generic;
-using System.Drawing;
-using System.Drawing.Drawing2D;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Windows.Forms;
-using USBKarten_Test;
-using VELVARIX7CSharp.@__01_WindFarm;
-using VELVARIX7CSharp.@__021_Data.Mathe;
-using VELVARIX7CSharp.@__03_cRIO_Schnittstelle;
-using VELVARIX7CSharp.@__04_WindenergieStudio;
-
 namespace idregress
 {
     public partial class F_Regress : System.Windows.Forms.Form

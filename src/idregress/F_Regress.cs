@@ -7,8 +7,6 @@ using MicroLibrary;
 
 
 namespace idregress {
-	using USBKarteLib;   
-	using cRIO;
 	
 	/// <summary>
 	/// Zusammenfassung für Regress.
@@ -47,7 +45,7 @@ namespace idregress {
 	private const double deltapmax=0.1;  // Grenze
 	
 	private string regrtyp;
-	private string simtyp;
+	private string simtyp="PT1";
 	private string simulateddata;
 	private string pts; 
 	private string cvs;
