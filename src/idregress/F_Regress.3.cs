@@ -72,10 +72,9 @@ namespace idregress
 		{
 			//function Read RTC lasvalues
 			TextBox lasttb = null;
-			// Only the adapt controller box supplies RTC values. Any other selection shows the
-			// message and then falls through to the line check with no textbox.
+			// Only the adapt controller box supplies RTC values. Any other selection leaves lasttb
+			// null, so the message below is shown.
 			if(meinMain.controlBoxSelector=="adapt") lasttb=meinMain.frmadaptcon.tbLastValuesX;
-			else MessageBox.Show(NoRTCData);
 			if((lasttb!=null)&&(lasttb.Lines.Length>10))
 			{
 				minmaxRegr.init();
