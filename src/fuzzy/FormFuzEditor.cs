@@ -201,57 +201,9 @@ namespace fuzzy
     }
 
     /// <summary>
-    /// Splits txt at sep and writes the pieces into val from index 0, returning how many were
-    /// written. Leading separators are skipped and runs of separators count as one. Text of 2
-    /// characters or fewer returns -1 and writes nothing. val must be large enough for all pieces.
+    /// Splits txt at sep into val (see DataTools.Str2NString).
     /// </summary>
-    public int Str2NString(string txt, ref string[] val, char sep)
-    {
-      string s_sep = sep.ToString();
-      int start = 0, l_str, ix = 0, pos, start2;
-
-      // char separator = { ' '->Space, ','->comma, ';'->semicolon }//
-      if(txt.Length > 2)
-      {
-        // find start of substring//
-        while(txt.Substring(start, 1) == s_sep)
-          start++;
-        // start2 marks where the current piece begins and pos is where the search for the next
-        // separator starts.
-        start2 = start;
-        pos = start + 1;
-        while(start >= 0 && pos < txt.Length)
-        {
-          // find start of deliming character//
-          start = txt.IndexOf(sep, pos);
-          // compute length of string//
-          l_str = start - start2;
-          // find number of deliming character in one row//
-          while(start > -1 && start < txt.Length - 1 && txt.Substring(start + 1, 1) == s_sep)
-            start++;
-          // A piece is stored only when a separator was found. The text after the last separator
-          // is handled after the loop.
-          if(start < txt.Length && start >= 0)
-          {
-            // construct string array//
-            val[ix] = txt.Substring(start2, l_str);
-            ix++;
-            pos = start + 1;
-            start2 = pos;
-          }
-        }
-        // Picks up the last piece, which has no separator after it. Example: "  1  2 3" yields
-        // "1", "2", "3" and returns 3.
-        if(start2 != txt.Length && start < 0)
-        {
-          val[ix] = txt.Substring(start2, txt.Length - start2);
-          ix++;
-        }
-      }
-      else
-        return(-1);
-      return(ix);
-    }
+    public int Str2NString(string txt, ref string[] val, char sep) { return meinMain.datatools.Str2NString(txt, ref val, sep); }
 
 
 
