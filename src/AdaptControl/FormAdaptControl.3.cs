@@ -1,15 +1,7 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using CsDataGrid;
-using System.Windows.Forms.DataVisualization.Charting;
-using NationalInstruments.DAQmx;
-using System.Media;
-using ChartTool;
-using U_IO_Lib;
-using System.Drawing.Drawing2D;
 
 namespace AdaptControl
 {
@@ -916,8 +908,6 @@ namespace AdaptControl
                 sw.Close();
             }
         }
-
-        string CRLF = "\r\n";
 
         private void tsbReportX__Click_1(object sender, EventArgs e)
         {

@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.IO;
-using System.Diagnostics;
 using System.Windows.Forms;
 
 namespace AdaptControl
@@ -188,9 +186,9 @@ private void groupBox14_Enter(object sender, System.EventArgs e)
 {
 }
 
-private void rBDistKniesel_CheckedChanged(object sender, System.EventArgs e)
+private void rBDistBrimevo_CheckedChanged(object sender, System.EventArgs e)
 {
-  // The Kniesel option hides the time constant that is used only by the Richalet calculation.
+  // The Brimevo option hides the time constant that is used only by the Richalet calculation.
   nUDDistTimeConstant.Visible = false;
   label59.Visible= false;
 }

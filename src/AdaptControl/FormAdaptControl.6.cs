@@ -1,23 +1,6 @@
-using AdaptControl;
-using CSimulationClass;
-using cRIOSchnittStelle;
-using ConvFilt;
-using Convlib;
-using datTools;
-using dig2DSimulation;
-using FuzzyLibrary;
-using GeneralTools;
-using USBKarte;
-using DataAcquisition;
-using DataAcquisition.Properties;
-using ConNet;
-
-using NationalInstruments.DAQmx;
 using System;
 using System.Collections.Generic;
-using System.Text;
 using System.Windows.Forms;
-using System.Net.Sockets;
 using System.IO;
 using System.Diagnostics;
 namespace AdaptControl

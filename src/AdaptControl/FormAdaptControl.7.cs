@@ -1,22 +1,5 @@
-using System;
-using System.Collections.Generic;
-using System.Deployment.Application;
-
-using System.Drawing;
-using System.IO;
 using System.Windows.Forms;
-using System.Diagnostics;
 
-using Microsoft.Win32;
-using NationalInstruments.DAQmx;
-using NationalInstruments.VisaNS;
-using rtPFC;
-using System.Runtime.InteropServices;
-
-
-#if CRIO
-using Frame = me.frame.Class1;
-#endif
 namespace AdaptControl {
   public partial class FormAdaptControl : Form {
 

@@ -4,11 +4,6 @@ using System.IO;
 using VELVARIX7CSharp;
 using MicroLibrary;
 using matinvert;
-using ChartTool;
-using NationalInstruments.VisaNS;
-using NationalInstruments;
-
-using USBLib7C;
 
 namespace AdaptControl
 {
@@ -455,7 +450,7 @@ namespace AdaptControl
         private System.Windows.Forms.NumericUpDown nuDWInputChan;
         private System.Windows.Forms.CheckBox cBSignalInversion;
         private System.Windows.Forms.GroupBox gBPFCParams;
-        private System.Windows.Forms.RadioButton rBDistKniesel;
+        private System.Windows.Forms.RadioButton rBDistBrimevo;
         private System.Windows.Forms.RadioButton rBDistCalcRichalet;
 
         private void deleteallTags()
@@ -516,7 +511,7 @@ namespace AdaptControl
                     file1.WriteLine(Convert.ToString(fLh));
                     // The text is converted to a number and written back as text. The loader puts
                     // this line straight into tbNoiseZ1 without parsing it.
-                    file1.WriteLine(NBaseEx.DoubleParse(tbNoiseZ1.Text));
+                    double noise = 0.0; meinMain.ConvertToDouble(tbNoiseZ1.Text, ref noise); file1.WriteLine(noise);
                 }
 
                 else if (rBPT1Bay.Checked)

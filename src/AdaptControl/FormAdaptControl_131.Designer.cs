@@ -1,14 +1,3 @@
-using System;
-using System.ComponentModel;
-using System.Drawing;
-using System.Windows.Forms;
-using System.Windows.Forms.DataVisualization.Charting;
-using System.Diagnostics;
-using Bibl;
-using ChartTool;
-using cRIOSchnittstelle;
-using AdaptControl;
-
 namespace AdaptControl
 {
     public partial class FormAdaptControl : System.Windows.Forms.Form
@@ -231,7 +220,7 @@ namespace AdaptControl
 	        this.butLoadPFC = new System.Windows.Forms.Button();
 	        this.butStorePFC = new System.Windows.Forms.Button();
 	        this.gBDBBayOptions = new System.Windows.Forms.GroupBox();
-	        this.rBDistKniesel = new System.Windows.Forms.RadioButton();
+	        this.rBDistBrimevo = new System.Windows.Forms.RadioButton();
 	        this.rBDistCalcRichalet = new System.Windows.Forms.RadioButton();
 	        this.cBiHswithTo1 = new System.Windows.Forms.CheckBox();
 	        this.groupBoxXFilt = new System.Windows.Forms.GroupBox();
