@@ -333,21 +333,21 @@ namespace AdaptControl
                 // Deadbeat and related designs write straight into the design form's arrays, so
                 // the change is kept there and not in this form's copies.
                 case 6:
-                    for (int i=0; i<mgradCon; i++)
+                    for (int i=0; i<=mgradCon; i++)
                     {
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[0].Value.ToString(), ref meinMain.fcontrdes.qv[i]);
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[1].Value.ToString(), ref meinMain.fcontrdes.pv[i]);
                     }
                     break;
                 case 7:
-                    for (int i = 0; i < mgradCon; i++)
+                    for (int i = 0; i <= mgradCon; i++)
                     {
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[0].Value.ToString(), ref meinMain.fcontrdes.q1v[i]);
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[1].Value.ToString(), ref meinMain.fcontrdes.p1v[i]);
                     }
                     break;
                 case 8:
-                    for (int i = 0; i < mgradCon; i++)
+                    for (int i = 0; i <= mgradCon; i++)
                     {
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[0].Value.ToString(), ref meinMain.fcontrdes.q2v[i]);
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[1].Value.ToString(), ref meinMain.fcontrdes.p2v[i]);
