@@ -1,4 +1,4 @@
-// Stand-in for USBKarteLib, the driver library of the MELVIFEN Evratro USB analog I/O boxes
+// Stand-in for USBKarteLib, the driver library of the Evratro USB analog I/O boxes
 // (versions 1.1 and 2.0), which no registry serves. It holds the DAC counts of each channel;
 // the analog outputs are looped back to the analog inputs of the same number.
 namespace USBKarteLib
