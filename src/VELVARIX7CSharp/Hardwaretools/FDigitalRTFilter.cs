@@ -545,8 +545,8 @@ namespace VELVARIX7CSharp.Hardwaretools
             double valinin = 0;
             meinMain.ADCinput((short)nudChanAD.Value, ref valinin);
             Dxein[1] = valinin;
-            // The dead zone test looks at dacVal0, the last value sent through outputSimul, not at
-            // the sample just read. DeadZone is nonzero only for the IT1 model.
+            dacVal0 = valinin;   // process input, shown in the status line
+            // Inputs inside ±DeadZone count as zero. DeadZone is nonzero only for the IT1 model.
             if (Math.Abs(dacVal0) < DeadZone) Dxein[1] = 0;
             sum = DF2[0] * Dxein[1];   // make new sum
             for (i = 1; (i <= mg); i++)
@@ -571,6 +571,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             for (i = delay.Length - 1; i > 0; i--) delay[i] = delay[i - 1];
             delay[0] = sum;
             int dl = (int)nuDDelay.Value;
+            OutToAdc = delay[dl];   // process output, shown in the status line
             meinMain.DACoutput((short)nudChanDA.Value, delay[dl]);
         }
 
