@@ -37,7 +37,8 @@ namespace VELVARIX7CSharp.Tests
             var f = TestMain.Get(main, "frmRTFilt");
             Get<RadioButton>(f, "rBPT1").Checked = true;
             Get<TextBox>(f, "par1").Text = "2";     // K
-            Get<TextBox>(f, "par2").Text = "0.1";   // T1 = 10 T0
+            Get<TextBox>(f, "par2").Text = "1";     // T1 = 10 T0
+            Get<NumericUpDown>(f, "SpEdpT0").Value = 100;   // T0 in ms; long enough that no timer tick interferes
             TestMain.Click(f, "rBPT1_Click");
             TestMain.Click(f, "butStart_Click");
             Run(f, "EventVomMMTimer", 11);          // b0 = 0: the output lags one sample
@@ -53,6 +54,7 @@ namespace VELVARIX7CSharp.Tests
             TestMain.Click(main, "sampleHoldToolStripMenuItem_Click");
             var f = TestMain.Get(main, "frmSH");
             Get<CheckBox>(f, "cBWithChart").Checked = true;
+            Get<NumericUpDown>(f, "numericUpDown1").Value = 100;   // To in ms
             TestMain.Click(f, "buttonDFon_Click");
             Run(f, "EventVomMMTimer", 5);
             Assert.Equal(-3.7, Dac0(), 6);
@@ -100,6 +102,30 @@ namespace VELVARIX7CSharp.Tests
                 Assert.Equal(0.0, Dac0());
             }
             Get<TabControl>(main.frmSimul, "tabControl1").SelectedIndex = 1;
+            foreach (var rb in new[] { "rBAI1", "rBA2", "rB6024" })   // undo the crane windows' Load
+                Get<RadioButton>(main.frmDACmx, rb).Checked = true;
+        }
+
+        [Fact]
+        public void LinearityCheckOnLoopedBackNICardShowsNoError()
+        {
+            // The check calls the I2C, Meilhaus or NI window itself, not the selected card, so it
+            // cannot run on the Hardware simulation; the NI stand-in loops ao0 back to ai0.
+            TestMain.Click(main, "toolStripMenuItemNIDAQmx_Click");
+            TestMain.Click(main.frmDACmx, "butInit_Click");
+            TestMain.Click(main, "aDCLinearityCheckToolStripMenuItem_Click");
+            var f = TestMain.Get(main, "frmLinCheck");
+            Get<RadioButton>(f, "rBNIin").Checked = true;
+            Get<RadioButton>(f, "rBNIOut").Checked = true;
+            Get<RadioButton>(f, "rBLinCheck").Checked = true;
+            Get<TextBox>(f, "textBox1").Text = "1000";   // period in ms
+            TestMain.Click(f, "button_mt_Test_Click");
+            Run(f, "OnTimedEvent", 4096);
+            TestMain.Click(f, "timer1_Tick");
+            TestMain.Click(f, "button_mt_Stop_Click");
+            var chart = Get<ChartTool.Chart2D>(f, "chart2D1");
+            Assert.Equal(4096, chart.CurvePoints[0]);
+            for (int i = 0; i < 4096; i += 455) Assert.Equal(0.0, chart.getPoint(0, i)[1]);
         }
 
         [Fact]
