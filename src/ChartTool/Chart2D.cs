@@ -69,7 +69,7 @@ namespace ChartTool
                 PrintClick, DataClick, InfoClick };
             for (int i = 0; i < btn.Length; i++)
             {
-                btn[i] = new Button { Text = btnText[i], AutoSize = true, Height = 22, Margin = new Padding(1), Visible = false };
+                btn[i] = new Button { Text = btnText[i], AutoSize = true, AutoSizeMode = AutoSizeMode.GrowAndShrink, Margin = new Padding(1), Visible = false };
                 btn[i].Click += h[i];
                 tip.SetToolTip(btn[i], tipEn[i]);
                 panel.Controls.Add(btn[i]);

@@ -72,8 +72,7 @@ namespace VELVARIX7CSharp.ChartTools
                     }
                 }
                 // The legend is set as a side effect of function(), so it has to be read after the
-                // loop. For the exp and s-curve modes leg is never assigned, and the previous
-                // value stays.
+                // loop.
                 this.meinMain.chart2D1.CurveNames[num - 1] = this.leg;
                 this.meinMain.chart2D1.updateNames();
                 this.meinMain.chart2D1.autoScaling();
@@ -103,6 +102,7 @@ namespace VELVARIX7CSharp.ChartTools
                 // This is 224 times (1 - 2e^(-x/0.3) + e^(-x/0.2)). At x = 0 it gives 0, and for
                 // large x it rises towards 224. This mode ignores amp and frequency.
                 num2 = num6 * (1.0 - (2.0 * Math.Exp((-x / num4))) + Math.Exp((-x / num5)));
+                this.leg = "1-exp";
             }
             if (this.radioButtonCos.Checked)
             {
@@ -125,6 +125,7 @@ namespace VELVARIX7CSharp.ChartTools
             if (this.rB4.Checked)
             {
                 // The s-curve is a rising parabola up to Xmax/2, then a mirrored falling branch.
+                this.leg = "s-curve";
                 if (x < (this.Xmax / 2.0))
                 {
                     num = this.amp * x;
