@@ -859,6 +859,7 @@ namespace VELVARIX7CSharp
 
         private void ToolButton11LoadFile_Click(object sender, EventArgs e)
         {
+            if (chart2D1.Counter >= 10) { MessageBox.Show(notmorethan10curves); return; }
 
             frmLO.ShowDialog();
             if (frmLO.DialogResult == System.Windows.Forms.DialogResult.OK)
