@@ -1,15 +1,7 @@
 using System;
-using System.Text;
 using System.Windows.Forms;
 using System.IO;
 using System.Diagnostics;
-using CsDataGrid;
-using System.Windows.Forms.DataVisualization.Charting;
-using NationalInstruments.DAQmx;
-using System.Media;
-using ChartTool;
-using U_IO_Lib;
-using System.Drawing.Drawing2D;
 
 namespace AdaptControl
 {
@@ -341,21 +333,21 @@ namespace AdaptControl
                 // Deadbeat and related designs write straight into the design form's arrays, so
                 // the change is kept there and not in this form's copies.
                 case 6:
-                    for (int i=0; i<mgradCon; i++)
+                    for (int i=0; i<=mgradCon; i++)
                     {
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[0].Value.ToString(), ref meinMain.fcontrdes.qv[i]);
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[1].Value.ToString(), ref meinMain.fcontrdes.pv[i]);
                     }
                     break;
                 case 7:
-                    for (int i = 0; i < mgradCon; i++)
+                    for (int i = 0; i <= mgradCon; i++)
                     {
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[0].Value.ToString(), ref meinMain.fcontrdes.q1v[i]);
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[1].Value.ToString(), ref meinMain.fcontrdes.p1v[i]);
                     }
                     break;
                 case 8:
-                    for (int i = 0; i < mgradCon; i++)
+                    for (int i = 0; i <= mgradCon; i++)
                     {
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[0].Value.ToString(), ref meinMain.fcontrdes.q2v[i]);
                         meinMain.ConvertToDouble(dataGridViewControllerPar.Rows[i].Cells[1].Value.ToString(), ref meinMain.fcontrdes.p2v[i]);
@@ -916,8 +908,6 @@ namespace AdaptControl
                 sw.Close();
             }
         }
-
-        string CRLF = "\r\n";
 
         private void tsbReportX__Click_1(object sender, EventArgs e)
         {

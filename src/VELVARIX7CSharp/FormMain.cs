@@ -13,9 +13,7 @@ using ZPR;
 using idregress;
 using UScope;
 using Schwarze;
-using VELVARIX7CSharp.TFCleanGraph;
 using VELVARIX7CSharp.Hardwaretools;
-using VELVARIX7CSharp.TextControls;
 using CraneModelMirevio;
 using RealTimerDevice;
 
@@ -583,7 +581,7 @@ namespace VELVARIX7CSharp
                 fcontrdes.edk.Text = test.ToString("g5");
                 ConvertToDouble(fregress.par2.Text, ref test);
                 fcontrdes.Edt1.Text = test.ToString("g5");
-                ConvertToDouble(fregress.par5.Text, ref test);
+                ConvertToDouble(fregress.par4.Text, ref test);
                 fcontrdes.edtt.Text = test.ToString("g5");
             }
             // For "3pt1" the fields are written first and then read back into the model variables,
@@ -770,6 +768,8 @@ namespace VELVARIX7CSharp
         #endregion som t
         private void info1_Click(object sender, System.EventArgs e)
         {
+            frminfo.Show();
+            frminfo.BringToFront();
         }
         private void N2pointcontrollerident1_Click(object sender, System.EventArgs e)
         {
@@ -859,6 +859,7 @@ namespace VELVARIX7CSharp
 
         private void ToolButton11LoadFile_Click(object sender, EventArgs e)
         {
+            if (chart2D1.Counter >= 10) { MessageBox.Show(notmorethan10curves); return; }
 
             frmLO.ShowDialog();
             if (frmLO.DialogResult == System.Windows.Forms.DialogResult.OK)

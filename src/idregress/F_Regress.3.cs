@@ -4,8 +4,6 @@ using System.Drawing;
 using System.IO;
 using System.Text;
 using System.Windows.Forms;
-using ChartTool;
-using System.Threading;
 
 namespace idregress
 {
@@ -74,10 +72,9 @@ namespace idregress
 		{
 			//function Read RTC lasvalues
 			TextBox lasttb = null;
-			// Only the adapt controller box supplies RTC values. Any other selection shows the
-			// message and then falls through to the line check with no textbox.
+			// Only the adapt controller box supplies RTC values. Any other selection leaves lasttb
+			// null, so the message below is shown.
 			if(meinMain.controlBoxSelector=="adapt") lasttb=meinMain.frmadaptcon.tbLastValuesX;
-			else MessageBox.Show(NoRTCData);
 			if((lasttb!=null)&&(lasttb.Lines.Length>10))
 			{
 				minmaxRegr.init();
@@ -266,7 +263,7 @@ namespace idregress
 				_microTimer.Stop();
 
 				buttonStep.Enabled=true;
-				meinMain.DACoutput(0,(double)nUDVbs.Value);
+				meinMain.DACoutput((short)nudChanDA.Value,(double)nUDVbs.Value);
 				timerDisplaySRMeasure.Enabled=false;
 				chart2D1.clearAll();
 				TabControl.SelectedTab=TSCurve;

@@ -7,8 +7,6 @@ using MicroLibrary;
 
 
 namespace idregress {
-	using USBKarteLib;   
-	using cRIO;
 	
 	/// <summary>
 	/// Zusammenfassung für Regress.
@@ -47,7 +45,7 @@ namespace idregress {
 	private const double deltapmax=0.1;  // Grenze
 	
 	private string regrtyp;
-	private string simtyp;
+	private string simtyp="PT1";
 	private string simulateddata;
 	private string pts; 
 	private string cvs;
@@ -465,7 +463,7 @@ this.lresults.Text = "Ergebnisse der Identifikation";
   this.toolTip1.SetToolTip(this.rbpt1,"K: Gleichspannungsverstärkung, T1: Zeitkonstante,\n\r Uoffs: Offsetspannnung und Tdel: Totzeit");  
   this.toolTip1.SetToolTip(this.rbpt2,"K: Gleichspannungsverstärkung, d: Dämpfung,\n\r wo: Eigenkreisfrequenz, Uoffs: Offsetspannnung und Tdel: Totzeit");  
    this.toolTip1.SetToolTip(this.rbdt2,"K: Verstärkung, d: Dämpfung,\n\r wo: Eigenkreisfrequenz, Uoffs: Offsetspannnung und Tdel: Totzeit");  
-  this.toolTip1.SetToolTip(this.rbpid,"Parallelformparameter K, Td, Ti, T1");  
+  this.toolTip1.SetToolTip(this.rbpid,"Parallelformparameter K, Ti, Td, T1");  
   this.toolTip1.SetToolTip(this.rb2pt1,"K: Gleichspannungsverstärkung, T1 und T2: Zeitkonstanten,\n\rUoffs: Offsetspannnung und Tdel: Totzeit");  
   this.toolTip1.SetToolTip(this.rbpoly,"Maximal 7 Koeffizienten");
    this.toolTip1.SetToolTip(this.HelpBtn1,"Informationen zu den vorbereiteten Funktionen");
@@ -493,7 +491,7 @@ this.lresults.Text = "Ergebnisse der Identifikation";
 	 this.label25.Text = "Optimierte Param. in Aquamarine";
 	this.toolTip1.SetToolTip(this.RBSpt1,"K: Gleichspannungsverstärkung, T1: Zeitkonstante,\n\r Uoffs: Offsetspannnung und Tdel: Totzeit");  
   this.toolTip1.SetToolTip(this.RBSpt2,"K: Gleichspannungsverstärkung, d: Dämpfung,\n\r wo: Eigenkreisfrequenz, Uoffs: Offsetspannnung und Tdel: Totzeit");  
-  this.toolTip1.SetToolTip(this.RBSpid,"Parallelformparameter K, Td, Ti, T1");  
+  this.toolTip1.SetToolTip(this.RBSpid,"Parallelformparameter K, Ti, Td, T1");  
    this.toolTip1.SetToolTip(this.RBSDt2,"K: Verstärkung, d: Dämpfung,\n\r wo: Eigenkreisfrequenz, Uoffs: Offsetspannnung und Tdel: Totzeit");  
   this.toolTip1.SetToolTip(this.RBS2pt1,"K: Gleichspannungsverstärkung, T1 und T2: Zeitkonstanten,\n\r Uoffs: Offsetspannnung und Tdel: Totzeit");  
    this.toolTip1.SetToolTip(this.RBSpoly,"Maximal 7 Koeffizienten");
