@@ -1,7 +1,6 @@
 using System;
 using System.Globalization;
 using System.Linq;
-using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using System.Windows.Forms.DataVisualization.Charting;
@@ -13,11 +12,10 @@ namespace VELVARIX7CSharp.Tests
 {
     public class DeviceTests
     {
-        static readonly FormMain main = new FormMain();
-        const BindingFlags Any = BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public;
+        static readonly FormMain main = TestMain.Main;
 
-        static T Field<T>(object o, string name) { return (T)o.GetType().GetField(name, Any).GetValue(o); }
-        static void Click(object o, string handler) { o.GetType().GetMethod(handler, Any).Invoke(o, new object[] { null, EventArgs.Empty }); }
+        static T Field<T>(object o, string name) { return (T)TestMain.Get(o, name); }
+        static void Click(object o, string handler) { Assert.Empty(TestMain.Dismissing(() => TestMain.Click(o, handler))); }
 
         [Theory]
         [InlineData("toolStripMenuItemNIDAQmx_Click", "frmDACmx", 20 / 4095.0)]
@@ -117,24 +115,25 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
-        public void LinearityCheckRunsWithEachCard()
+        public void LinearityCheckRunsOnI2CAndMeilhausCards()
         {
+            // The NI card: RealtimeTests. The I2C card's default range after Init is 0..10 V.
             Click(main.frmI2cCH341, "butInit_Click");
-            Click(main.frmDACmx, "butInit_Click");
-            Field<RadioButton>(main.frmDACmx, "rBAI1").Checked = true;
             var lin = Field<Form>(main, "frmLinCheck");
             Field<RadioButton>(lin, "rBLinCheck").Checked = true;
-            Field<TextBox>(lin, "textBox1").Text = "1";
-            foreach (var card in new[] { new[] { "rBI2Cin", "rBI2Cout" }, new[] { "rBMeilIn", "rBMeilOut" }, new[] { "rBNIin", "rBNIOut" } })
+            Field<TextBox>(lin, "textBox1").Text = "1000";
+            foreach (var card in new[] { new[] { "rBI2Cin", "rBI2Cout" }, new[] { "rBMeilIn", "rBMeilOut" } })
             {
                 Field<RadioButton>(lin, card[0]).Checked = true;
                 Field<RadioButton>(lin, card[1]).Checked = true;
                 Click(lin, "button_mt_Test_Click");
-                for (int t = 0; t < 600 && Field<int>(lin, "sägezahncnt") < 4096; t++) Thread.Sleep(50);
+                Field<MicroLibrary.MicroTimer>(lin, "_microTimer").Stop();
+                for (int i = 0; i < 4096; i++) TestMain.Call(lin, "OnTimedEvent", null, null);
+                Click(lin, "timer1_Tick");
                 Click(lin, "button_mt_Stop_Click");
-                Assert.Equal(4096, Field<int>(lin, "sägezahncnt"));
-                // error in mV over 0..+10 V, which every card outputs (the I2C card's default range is 0..10 V)
-                Assert.InRange(Field<int[]>(lin, "data").Skip(2048).Max(e => Math.Abs(e)), 0, 10);
+                var chart = Field<ChartTool.Chart2D>(lin, "chart2D1");
+                Assert.Equal(4096, chart.CurvePoints[0]);
+                for (int i = 2048; i < 4096; i++) Assert.InRange(chart.getPoint(0, i)[1], -10, 10);   // mV
             }
         }
     }
