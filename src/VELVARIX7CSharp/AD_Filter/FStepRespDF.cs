@@ -70,6 +70,7 @@ public partial class FStepRespDF: Form{
 				outp-=meinMain.fdigfilt.DF1[i]*meinMain.fdigfilt.Dxout[i];
 				outp+=meinMain.fdigfilt.DF2[i]*meinMain.fdigfilt.Dxein[i+1];
 			}
+			outp0=outp;
 	        // With steps, each output is listed at t and again at t+t0sr, so the plot draws a
 	        // staircase.
 	        if (rBWithSteps.Checked){
