@@ -85,8 +85,8 @@ namespace VELVARIX7CSharp.Tests
             string[] bdf = File.ReadAllLines(Path.Combine(Dir, "bode.bdf"));
             Assert.Equal(1000, bdf.Length);
             Assert.Equal(M.chart2D1.getPoint(1, 999)[1], double.Parse(bdf[999].Split(' ')[2]), 9);
-            Assert.Equal(1000, File.ReadAllLines(Path.Combine(Dir, "bode.gpf")).Length);
-            Assert.Equal(1000, File.ReadAllLines(Path.Combine(Dir, "bode.gpp")).Length);
+            Assert.Equal(bdf[9].Split(' ')[1], File.ReadAllLines(Path.Combine(Dir, "bode.gpf"))[9].Split(' ')[1]);
+            Assert.Equal(bdf[9].Split(' ')[2], File.ReadAllLines(Path.Combine(Dir, "bode.gpp"))[9].Split(' ')[1]);
             Answering(Path.Combine(Dir, "b.zk"), () => TestMain.Click(af, "toolStripButton_safeZK_Click"));
             Assert.Equal(Zk, File.ReadAllText(Path.Combine(Dir, "b.zk")).Replace("\n", "\r\n"));
 
