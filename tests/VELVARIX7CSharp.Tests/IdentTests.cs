@@ -1,0 +1,72 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Text;
+using System.Windows.Forms;
+using Xunit;
+
+namespace VELVARIX7CSharp.Tests
+{
+    public class IdentTests
+    {
+        static FormMain M { get { return TestMain.Main; } }
+
+        static double Num(object textBox)
+        {
+            double v = 0;
+            M.ConvertToDouble(((TextBox)textBox).Text, ref v);
+            return v;
+        }
+
+        /// <summary>Loads text through the load-options dialog (what its file button would have read) and accepts it.</summary>
+        static void Load(frmLoadOptions lo, object form, string handler, string name, string text)
+        {
+            lo.textBox1.Text = text;
+            lo.openFileDialog1.FileName = name;
+            MainWindowTests.Accepting(() => TestMain.Click(form, handler));
+        }
+
+        [Fact]
+        public void LSOfflineIdentifies2PT1WithDelayAndFillsDesigners()
+        {
+            // F(z) = z^-2 (0.1 z^-1 + 0.08 z^-2) / (1 - 1.5 z^-1 + 0.56 z^-2), T0 = 0.1 s:
+            // poles 0.8, 0.7 -> K = 3, T1 = -0.1/ln 0.8, T2 = -0.1/ln 0.7, dead time 2 T0
+            var u = new double[200];
+            var y = new double[200];
+            var fin = new StringBuilder();
+            var fout = new StringBuilder();
+            for (int k = 0; k < 200; k++)
+            {
+                u[k] = k == 0 ? 0 : ((k * 7919) % 13 > 6 ? 1 : 0);
+                if (k >= 4) y[k] = 1.5 * y[k - 1] - 0.56 * y[k - 2] + 0.1 * u[k - 3] + 0.08 * u[k - 4];
+                fin.Append(k * 0.1 + " " + u[k] + "\r\n");
+                fout.Append(k * 0.1 + " " + y[k] + "\r\n");
+            }
+            TestMain.Click(M, "byoffLineLSFz1_Click");
+            FormLSOffline ls = M.frmlsoff;
+            var lo = (frmLoadOptions)TestMain.Get(ls, "frmLO");
+            Load(lo, ls, "TBLoad_Click", "in.dat", fin.ToString());
+            Load(lo, ls, "TBLoadOut_Click", "out.dat", fout.ToString());
+            ((NumericUpDown)TestMain.Get(ls, "SpEddegree")).Value = 2;
+            ((NumericUpDown)TestMain.Get(ls, "SpEddelay")).Value = 2;
+            TestMain.Click(ls, "ButtonOptimize_Click");
+            var grid = (DataGridView)TestMain.Get(ls, "dataGridView1");
+            double a1 = 0, b2 = 0;
+            M.ConvertToDouble(grid.Rows[1].Cells[0].Value.ToString(), ref a1);
+            M.ConvertToDouble(grid.Rows[2].Cells[1].Value.ToString(), ref b2);
+            Assert.Equal(-1.5, a1, 6);
+            Assert.Equal(0.08, b2, 6);
+            Assert.True(Num(TestMain.Get(ls, "edlssum")) < 1e-12);
+            Assert.Equal("2PT1", ((Label)TestMain.Get(ls, "lrecaltype")).Text);
+            Assert.Equal(3, Num(ls.par1), 6);
+            Assert.Equal(-0.1 / Math.Log(0.8), Num(ls.par2), 6);
+            Assert.Equal(-0.1 / Math.Log(0.7), Num(ls.par3), 6);
+            TestMain.Click(ls, "OKbt1_Click");
+            Assert.Equal(0.2, Num(M.flash.textBoxTz), 9);
+            Assert.Equal(0.2, Num(M.fcontrdes.edtt), 9);
+            Assert.Equal(3, Num(M.fcontrdes.edk), 4);
+            Assert.Equal("2", M.fdigfilt.Etz.Text);
+            Assert.Equal(-1.5, double.Parse(M.fdigfilt.dataGridView1.Rows[1].Cells[1].Value.ToString()), 6);
+        }
+    }
+}
