@@ -68,5 +68,46 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal("2", M.fdigfilt.Etz.Text);
             Assert.Equal(-1.5, double.Parse(M.fdigfilt.dataGridView1.Rows[1].Cells[1].Value.ToString()), 6);
         }
+
+        [Fact]
+        public void TwoPointControllerDataGiveKT1T2TzAndFillDesigners()
+        {
+            // 2PT1 K = 2, T1 = 1, T2 = 0.3, Tz = 0.2 under a two-point controller (B = 10, w = 10)
+            const double K = 2, T1 = 1, T2 = 0.3, Tz = 0.2, B = 10, w = 10, dt = 1e-4;
+            var uq = new Queue<double>();
+            for (int i = 0; i < (int)Math.Round(Tz / dt); i++) uq.Enqueue(0);
+            double x1 = 0, x = 0;
+            var data = new StringBuilder();
+            for (int k = 0; k <= 60000; k++)
+            {
+                if (k % 10 == 0) data.Append((k * dt).ToString("R") + " " + x.ToString("R") + "\r\n");
+                uq.Enqueue(x < w ? B : 0);
+                double u = uq.Dequeue();
+                x1 += dt * (K * u - x1) / T1;
+                x += dt * (x1 - x) / T2;
+            }
+            TestMain.Click(M, "N2pointcontrollerident1_Click");
+            var z = (ZPR.FormZPR)TestMain.Get(M, "frmZpr");
+            Load(M.frmLO, z, "TBLoad_Click", "zpr.dat", data.ToString());
+            ((TextBox)TestMain.Get(z, "Editw")).Text = "10";
+            ((TextBox)TestMain.Get(z, "Edoffs")).Text = "0";
+            ((TextBox)TestMain.Get(z, "Edit12")).Text = "10";
+            TestMain.Click(z, "butAutoFind_Click");
+            ((RadioButton)TestMain.Get(z, "RBauto")).Checked = true;
+            Assert.Empty(TestMain.Dismissing(() => TestMain.Click(z, "B2Ident_Click")));
+            // The automatic search stops at the smallest dead time for which a 2PT1 fits (there T1 and T2 meet).
+            Assert.InRange(Num(z.Edit10Tz), 0.15, Tz);
+            ((RadioButton)TestMain.Get(z, "RBfixed")).Checked = true;
+            z.Edit10Tz.Text = "0.2";
+            Assert.Empty(TestMain.Dismissing(() => TestMain.Click(z, "B2Ident_Click")));
+            Assert.InRange(Num(z.Edit7K), 0.99 * K, 1.01 * K);
+            Assert.InRange(Num(z.Edit8T1), 0.99 * T1, 1.01 * T1);
+            Assert.InRange(Num(z.Edit9T2), 0.99 * T2, 1.01 * T2);
+            Assert.InRange(Num((TextBox)TestMain.Get(z, "Editw")), 0.99 * w, 1.01 * w);
+            TestMain.Click(z, "OKbt1_Click");
+            Assert.Equal(Num(z.Edit8T1), Num(M.fcontrdes.Edt1), 4);
+            Assert.Equal(0.2, Num(M.flash.textBoxTz), 9);
+            Assert.Equal(Num(z.Edit7K), Num(M.fra.textBox1), 4);
+        }
     }
 }
