@@ -109,5 +109,47 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal(0.2, Num(M.flash.textBoxTz), 9);
             Assert.Equal(Num(z.Edit7K), Num(M.fra.textBox1), 4);
         }
+
+        [Fact]
+        public void HardwareSimulationRuns2PT1ModelManualModeAndFzFiles()
+        {
+            TestMain.Click(M, "hardwareSimulationToolStripMenuItem_Click");
+            var hs = M.frmSimul;
+            ((RadioButton)TestMain.Get(hs, "rB2PT1")).Checked = true;
+            ((TextBox)TestMain.Get(hs, "par1")).Text = "2";
+            ((TextBox)TestMain.Get(hs, "par2")).Text = "1";
+            ((TextBox)TestMain.Get(hs, "par3")).Text = "0.3";
+            TestMain.Click(hs, "rB2PT1_Click");
+            var tab = (TabControl)TestMain.Get(hs, "tabControl1");
+            // simulated process, stepped by each read (sync): sampled step response of 2 / ((1+s)(1+0.3s)), T0 = 0.1 s
+            TestMain.Click(hs, "buttonClearFilter_Click");
+            M.DACoutput(0, 1.0);
+            double y = 0;
+            for (int k = 0; k <= 20; k++)
+            {
+                M.ADCinput(0, ref y);
+                double t = k * 0.1;
+                Assert.Equal(2 * (1 - (Math.Exp(-t) - 0.3 * Math.Exp(-t / 0.3)) / 0.7), y, 1e-5);   // grid holds G8
+            }
+            // manual mode: the track bar is the ADC input
+            tab.SelectedIndex = 0;
+            ((TrackBar)TestMain.Get(hs, "trackBar1")).Value = 35;
+            M.ADCinput(0, ref y);
+            Assert.Equal(3.5, y, 9);
+            tab.SelectedIndex = 1;
+            // .fz save, change, load: auto-convert gives K/T back
+            string fz = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".fz");
+            ((SaveFileDialog)TestMain.Get(hs, "saveFileDialog1")).FileName = fz;
+            MainWindowTests.Accepting(() => TestMain.Click(hs, "Btofz_Click"));
+            ((TextBox)TestMain.Get(hs, "par1")).Text = "5";
+            TestMain.Click(hs, "rB2PT1_Click");
+            ((OpenFileDialog)TestMain.Get(hs, "openFileDialog1")).FileName = fz;
+            MainWindowTests.Accepting(() => TestMain.Click(hs, "Bfztodf_Click"));
+            Assert.Equal(2, Num(TestMain.Get(hs, "par1")), 4);
+            Assert.Equal(1, Num(TestMain.Get(hs, "par2")), 4);
+            Assert.Equal(0.3, Num(TestMain.Get(hs, "par3")), 4);
+            Assert.Equal(100, hs.SpEdpT0.Value);
+            File.Delete(fz);
+        }
     }
 }
