@@ -530,14 +530,12 @@ namespace AdaptControl
         {
             tbLastValuesX.Clear();
             // Bins are 0.01 ms wide, so bin i prints as i/100 ms. The last bin is skipped in the
-            // loop and printed afterwards without a trailing line break, and the final array
-            // element is never shown.
-            int n = histT0.Length - 2;
+            // loop and printed afterwards without a trailing line break.
+            int n = histT0.Length - 1;
             for (int i = 0; i < n; i++)
             {
                 tbLastValuesX.AppendText((i / 100.0) + " " + histT0[i] + CRLF);
             }
-            n += 1;
             tbLastValuesX.AppendText((n / 100.0) + " " + histT0[n]);
             LOrtc.bottomtitle = "time in msec";
             LOrtc.legend = "Histogramm T0";
@@ -567,12 +565,11 @@ namespace AdaptControl
         private void butDrawHistDt_Click(object sender, EventArgs e)
         {
             tBLastValuesXr.Clear();
-            int n = histdT.Length - 2;
+            int n = histdT.Length - 1;
             for (int i = 0; i < n; i++)
             {
                 tBLastValuesXr.AppendText((i / 100.0) + " " + histdT[i] + CRLF);
             }
-            n += 1;
             tBLastValuesXr.AppendText((n / 100.0) + " " + histdT[n]);
             LOrtc.bottomtitle = " time in msec";
             LOrtc.legend = "Histogramm DT";
