@@ -111,13 +111,14 @@ namespace AdaptControl
             //
             this.dataGridViewControllerPar.AllowUserToAddRows = false;
             this.dataGridViewControllerPar.AllowUserToDeleteRows = false;
+            this.dataGridViewControllerPar.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewControllerPar.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewControllerPar.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column3,
             this.Column4});
             this.dataGridViewControllerPar.Location = new System.Drawing.Point(20, 37);
             this.dataGridViewControllerPar.Name = "dataGridViewControllerPar";
-            this.dataGridViewControllerPar.RowHeadersWidth = 82;
+            this.dataGridViewControllerPar.RowHeadersWidth = 60;
             this.dataGridViewControllerPar.Size = new System.Drawing.Size(520, 210);
             this.dataGridViewControllerPar.TabIndex = 0;
             //
@@ -126,14 +127,12 @@ namespace AdaptControl
             this.Column3.HeaderText = "q";
             this.Column3.Name = "Column3";
             this.Column3.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column3.Width = 200;
             //
             // Column4
             //
             this.Column4.HeaderText = "p";
             this.Column4.Name = "Column4";
             this.Column4.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column4.Width = 200;
             //
             // tbComp
             //
@@ -1098,13 +1097,14 @@ namespace AdaptControl
             //
             this.dataGridViewProcessPar.AllowUserToAddRows = false;
             this.dataGridViewProcessPar.AllowUserToDeleteRows = false;
+            this.dataGridViewProcessPar.AutoSizeColumnsMode = System.Windows.Forms.DataGridViewAutoSizeColumnsMode.Fill;
             this.dataGridViewProcessPar.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             this.dataGridViewProcessPar.Columns.AddRange(new System.Windows.Forms.DataGridViewColumn[] {
             this.Column1,
             this.Column2});
             this.dataGridViewProcessPar.Location = new System.Drawing.Point(20, 515);
             this.dataGridViewProcessPar.Name = "dataGridViewProcessPar";
-            this.dataGridViewProcessPar.RowHeadersWidth = 82;
+            this.dataGridViewProcessPar.RowHeadersWidth = 60;
             this.dataGridViewProcessPar.Size = new System.Drawing.Size(500, 220);
             this.dataGridViewProcessPar.TabIndex = 17;
             //
@@ -1113,14 +1113,12 @@ namespace AdaptControl
             this.Column1.HeaderText = "ai";
             this.Column1.Name = "Column1";
             this.Column1.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column1.Width = 180;
             //
             // Column2
             //
             this.Column2.HeaderText = "bi";
             this.Column2.Name = "Column2";
             this.Column2.SortMode = System.Windows.Forms.DataGridViewColumnSortMode.NotSortable;
-            this.Column2.Width = 180;
             //
             // butInitControl
             //
