@@ -385,8 +385,7 @@ namespace AdaptControl
 
 			nlarger2notpossible="n>3 nicht möglich";
 
-			label31.Text = "DA- Ausgang";
-			label32.Text = "AD- Eingang";
+			label24.Text = "DA- Ausgang";
 			psrtext="Strecken-SA";
 			butUnitStep.Text="ESF";
 			toolTip1.SetToolTip(butUnitStep, "Zurück zur Einheitssprungfunktion");

@@ -246,7 +246,7 @@ namespace AdaptControl
             this.label24.Name = "label24";
             this.label24.Size = new System.Drawing.Size(215, 25);
             this.label24.TabIndex = 2;
-            this.label24.Text = "Signal Xr at channel";
+            this.label24.Text = "DA output";
             //
             // nudChanDA
             //
