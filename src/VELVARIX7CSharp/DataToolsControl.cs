@@ -103,7 +103,7 @@ namespace VELVARIX7CSharp
             T2 = 0;
             if (m == 1 && a1 < 0 && a1 > -1)
             { type = "PT1"; T1 = -T0 / Math.Log(-a1); K = sb / (1 + a1); }
-            else if (m == 2 && Math.Abs(1 + a1 + a2) < 1e-6 && a2 > 0 && a2 < 1)
+            else if (m == 2 && Math.Abs(1 + a1 + a2) < 1e-3 * (1 - a2) && a2 > 0 && a2 < 1)   // Pol bei z = 1 (±0.1 %, identifizierte Modelle)
             { type = "IT1"; T1 = -T0 / Math.Log(a2); K = sb / (T0 * (1 - a2)); }
             else if (m == 2 && disc >= 0 && -a1 / 2 + Math.Sqrt(disc) < 1 && -a1 / 2 - Math.Sqrt(disc) > 0)
             {

@@ -2,91 +2,58 @@ using System;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
-using System.Threading;
 using System.Windows.Forms;
 using AdaptControl;
+using MicroLibrary;
 using Xunit;
 
 namespace VELVARIX7CSharp.Tests
 {
     /// <summary>
     /// Jobs of the real-time controller window (Realtime ▸ Adaptive controller) with the Hardware
-    /// simulation card selected (its default plant: IT1, K = 3.1415, T1 = 1.5 s, T0 = 100 ms).
-    /// The loop is driven sample by sample through the timer handler EventVomMMTimer; the
-    /// MicroTimer keeps running without that handler. All forms live on one UI thread.
+    /// simulation card selected (IT1 plant, K = 3.1415, T1 = 1.5 s, T0 = 100 ms). The loop is
+    /// driven sample by sample through the timer handler EventVomMMTimer.
     /// </summary>
     public class AdaptControlTests
     {
-        const BindingFlags All = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-        static FormMain main;
-        static Control ui;
-
-        /// <summary>Creates the forms on their own UI thread (once) and selects the simulation card.</summary>
-        static void Start()
+        static readonly FormMain main = TestMain.Main;
+        static FormAdaptControl Ac { get { return main.frmadaptcon; } }
+        static T F<T>(string name) { return (T)TestMain.Get(Ac, name); }
+        static void Do(string handler) { TestMain.Click(Ac, handler); }
+        static void Tick(int n) { for (int i = 0; i < n; i++) TestMain.Call(Ac, "EventVomMMTimer", null, null); }
+        static double[] Column(TextBox tb)
         {
-            var ready = new ManualResetEvent(false);
-            Exception err = null;
-            var t = new Thread(() =>
-            {
-                try
-                {
-                    var c = new Control();
-                    var h = c.Handle;
-                    main = new FormMain();
-                    Call(main, "hardwareSimulationToolStripMenuItem_Click", null, EventArgs.Empty);
-                    Call(main, "adaptiveAdvancedControllerToolStripMenuItem_Click", null, EventArgs.Empty);
-                    var handler = Delegate.CreateDelegate(typeof(MicroLibrary.MicroTimer.MicroTimerElapsedEventHandler), Ac,
-                        typeof(FormAdaptControl).GetMethod("EventVomMMTimer", All));
-                    ((MicroLibrary.MicroTimer)Field(Ac, "_microTimer")).MicroTimerElapsed -= (MicroLibrary.MicroTimer.MicroTimerElapsedEventHandler)handler;
-                    Ac.numTimeInterval.Value = 100;
-                    ui = c;
-                }
-                catch (Exception e) { err = e; }
-                ready.Set();
-                Application.Run();
-            });
-            t.SetApartmentState(ApartmentState.STA);
-            t.IsBackground = true;
-            t.Start();
-            ready.WaitOne();
-            if (err != null) throw err;
+            return tb.Lines.Where(l => l.Trim() != "").Select(l => double.Parse(l.Split(' ')[1], CultureInfo.CurrentCulture)).ToArray();
         }
 
-        static FormAdaptControl Ac => main.frmadaptcon;
-        static object Field(object o, string name, Type t = null) => (t ?? o.GetType()).GetField(name, All).GetValue(o);
-        static T F<T>(string name) => (T)Field(Ac, name);
-        static object Call(object o, string name, params object[] args) => o.GetType().GetMethod(name, All).Invoke(o, args);
-        static void Do(string handler) => Call(Ac, handler, null, EventArgs.Empty);
-        static void Tick(int n) { for (int i = 0; i < n; i++) Call(Ac, "EventVomMMTimer", null, null); }
-        static double[] Column(TextBox tb) =>
-            tb.Lines.Where(l => l.Trim() != "").Select(l => double.Parse(l.Split(' ')[1], CultureInfo.CurrentCulture)).ToArray();
-
-        static void Ui(Action a)
+        /// <summary>Selects the simulation card with the IT1 plant, opens the window, resets the options the tests set.</summary>
+        public AdaptControlTests()
         {
-            lock (typeof(AdaptControlTests)) if (ui == null) Start();
-            ExceptionDispatchInfo err = null;
-            ui.Invoke((MethodInvoker)(() =>
-            {
-                try { a(); }
-                catch (Exception e) { err = ExceptionDispatchInfo.Capture(e is TargetInvocationException && e.InnerException != null ? e.InnerException : e); }
-            }));
-            err?.Throw();
+            TestMain.Click(main, "hardwareSimulationToolStripMenuItem_Click");
+            var hs = main.frmSimul;
+            ((RadioButton)TestMain.Get(hs, "rBIT1")).Checked = true;
+            ((TextBox)TestMain.Get(hs, "par1")).Text = "3.1415";
+            ((TextBox)TestMain.Get(hs, "par2")).Text = "1.5";
+            ((TextBox)TestMain.Get(hs, "par3")).Text = "0";
+            hs.SpEdpT0.Value = 100;
+            TestMain.Click(hs, "rBIT1_Click");
+            ((TabControl)TestMain.Get(hs, "tabControl1")).SelectedIndex = 1;
+            TestMain.Click(main, "adaptiveAdvancedControllerToolStripMenuItem_Click");
+            Ac.numTimeInterval.Value = 100;
+            F<RadioButton>("rbInitialXr0").Checked = true;
+            F<RadioButton>("rbStepAutostop").Checked = true;
+            F<CheckBox>("cbIdentificationActive").Checked = F<CheckBox>("cbAdaptionActive").Checked = F<CheckBox>("cBHistogram").Checked = false;
+            // A crane window, once opened, reads the card on its drawing timer, which would step the
+            // synchronous plant between the controller's samples.
+            foreach (var crane in new[] { "frmCrane", "frmCraneSpindle" })
+                ((Timer)TestMain.Get(TestMain.Get(main, crane), "timerDrawing")).Enabled = false;
         }
 
-        /// <summary>Answers the next ShowDialog of dlg with OK for path (Mono's managed file dialog).</summary>
-        static void Accept(FileDialog dlg, string path)
+        /// <summary>RUN, with the MicroTimer stopped again: the test calls the loop itself.</summary>
+        static void Run()
         {
-            dlg.FileName = path;
-            var t = new System.Windows.Forms.Timer { Interval = 200 };
-            t.Tick += (s, e) =>
-            {
-                t.Dispose();
-                ((ComboBox)Field(dlg, "fileNameComboBox", typeof(FileDialog))).Text = path;
-                ((Button)Field(dlg, "openSaveButton", typeof(FileDialog))).PerformClick();
-            };
-            t.Start();
+            Do("buttonRUN_Click");
+            F<MicroTimer>("_microTimer").Stop();
         }
 
         /// <summary>
@@ -97,9 +64,9 @@ namespace VELVARIX7CSharp.Tests
         {
             F<RadioButton>(controller).Checked = true;
             F<NumericUpDown>("numPoints").Value = n;
-            F<TextBox>("tbAmp").Text = amp.ToString(CultureInfo.InvariantCulture);
+            F<TextBox>("tbAmp").Text = amp.ToString(CultureInfo.CurrentCulture);
             Do("butInitSimul_Click");
-            Do("buttonRUN_Click");
+            Run();
             Tick(12);
             Do(psr ? "butProcStepResp_Click" : "buttonRSR_Click");
             Tick(n + 1);   // the last call ends the recording and fills the Last X/Xr/W tabs
@@ -107,7 +74,7 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
-        public void Run_StepResponseWithEachController_StopZeroesOutput() => Ui(() =>
+        public void Run_StepResponseWithEachController_StopZeroesOutput()
         {
             Ac.q0p = 0.3;
             var x = Record("rbPcon", 100, 1.0);
@@ -125,24 +92,23 @@ namespace VELVARIX7CSharp.Tests
             }
             F<TextBox>("tbXroff").Text = "2";
             F<RadioButton>("rbInitialXroff").Checked = true;
-            Do("buttonRUN_Click");
+            Run();
             Tick(1);
-            Assert.Equal(2.0, (double)Field(main.frmSimul, "dacvalx"));
+            Assert.Equal(2.0, (double)TestMain.Get(main.frmSimul, "dacvalx"));
             Do("buttonStop_Click");
-            Assert.Equal(0.0, (double)Field(main.frmSimul, "dacvalx"));
-            F<RadioButton>("rbInitialXr0").Checked = true;
-        });
+            Assert.Equal(0.0, (double)TestMain.Get(main.frmSimul, "dacvalx"));
+        }
 
         [Fact]
-        public void ProcessStepResponse_OpenLoopRamp() => Ui(() =>
+        public void ProcessStepResponse_OpenLoopRamp()
         {
             var x = Record("rbPcon", 50, 0.5, psr: true);
             Assert.All(Column(Ac.tBLastValuesXr), u => Assert.Equal(0.5, u, 9));
             for (int k = 2; k < 50; k++) Assert.True(x[k] > x[k - 1]);
-        });
+        }
 
         [Fact]
-        public void ReadFromControllerDesign_DeadBeatSettlesInDesignSteps() => Ui(() =>
+        public void ReadFromControllerDesign_DeadBeatSettlesInDesignSteps()
         {
             var fc = main.fcontrdes;
             fc.rbit1.Checked = true;
@@ -159,10 +125,10 @@ namespace VELVARIX7CSharp.Tests
             int n = fc._mgradcd;
             var x = Record("rbDBVcon", 20, 0.1);
             for (int k = n + 1; k < 20; k++) Assert.Equal(0.1, x[k], 6);   // n steps plus the output delay
-        });
+        }
 
         [Fact]
-        public void OnlineIdentificationShowsKT_AdaptionCopiesModel() => Ui(() =>
+        public void OnlineIdentificationShowsKT_AdaptionCopiesModel_Histograms()
         {
             Ac.q0p = 3;
             F<RadioButton>("rbPcon").Checked = true;
@@ -171,7 +137,9 @@ namespace VELVARIX7CSharp.Tests
             F<NumericUpDown>("numericUpDown4").Value = 2;
             F<CheckBox>("cbIdentificationActive").Checked = true;
             Do("butInitSimul_Click");
-            Do("buttonRUN_Click");
+            Run();
+            Tick(1);
+            F<CheckBox>("cBHistogram").Checked = true;   // starts from empty histograms
             Tick(400);
             F<CheckBox>("cbAdaptionActive").Checked = true;
             Do("timer1_Tick");
@@ -181,28 +149,15 @@ namespace VELVARIX7CSharp.Tests
             Assert.InRange(double.Parse(F<TextBox>("tBT1Ident").Text), 1.4, 1.6);
             var id = F<DataGridView>("dataGridViewProcessPar");
             Assert.Equal(id.Rows[2].Cells[1].Value, Ac.dataGridView1.Rows[2].Cells[1].Value);
-            F<CheckBox>("cbIdentificationActive").Checked = false;
-            F<RadioButton>("rbStepAutostop").Checked = true;
-        });
-
-        [Fact]
-        public void TimingHistograms_CountEveryCycle() => Ui(() =>
-        {
-            Do("buttonRUN_Click");
-            Tick(1);
-            F<CheckBox>("cBHistogram").Checked = true;   // starts from empty histograms
-            Tick(50);
-            Do("buttonStop_Click");
             Do("butDrawHist_Click");
             Assert.Equal(1000, Ac.tbLastValuesX.Lines.Length);
-            Assert.Equal(50, Column(Ac.tbLastValuesX).Sum());
+            Assert.Equal(400, Column(Ac.tbLastValuesX).Sum());
             Do("butDrawHistDt_Click");
-            Assert.Equal(50, Column(Ac.tBLastValuesXr).Sum());
-            F<CheckBox>("cBHistogram").Checked = false;
-        });
+            Assert.Equal(400, Column(Ac.tBLastValuesXr).Sum());
+        }
 
         [Fact]
-        public void PqTextParser_TakesOverEditedControllerSet() => Ui(() =>
+        public void PqTextParser_TakesOverEditedControllerSet()
         {
             var tabs = F<TabControl>("Tabs");
             tabs.SelectedIndex = 0;
@@ -219,33 +174,32 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal(2.5, Ac.q0p);
             Assert.Equal(-4.0, Ac.q1i);
             Assert.Equal(7.0, main.fcontrdes.qv[0]);
-            Assert.Equal(11.0, (double)Field(Ac, "q0ac"));
-            Assert.Equal(-0.4, (double)Field(Ac, "q1ic"));
-        });
+            Assert.Equal(11.0, F<double>("q0ac"));
+            Assert.Equal(-0.4, F<double>("q1ic"));
+        }
 
         [Fact]
-        public void ControllerSetPfcAndLastValues_SaveAndLoad() => Ui(() =>
+        public void ControllerSetPfcAndLastValues_SaveAndLoad()
         {
-            string dir = Path.Combine(Path.GetTempPath(), "adapt" + Guid.NewGuid().ToString("N"));
-            Directory.CreateDirectory(dir);
+            string dir = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Path.GetRandomFileName())).FullName;
             var tabs = F<TabControl>("Tabs");
             Ac.q0p = 1.25;
             tabs.SelectedIndex = 0;
             tabs.SelectedIndex = 6;
-            Accept(F<SaveFileDialog>("saveDialogCon"), Path.Combine(dir, "a.con"));
-            Do("butSaveContr_Click");
+            F<SaveFileDialog>("saveDialogCon").FileName = Path.Combine(dir, "a.con");
+            MainWindowTests.Accepting(() => Do("butSaveContr_Click"));
             Ac.q0p = 9;
-            Accept(F<OpenFileDialog>("openFileDialogCon"), Path.Combine(dir, "a.con"));
-            Do("butLoadContr_Click");
+            F<OpenFileDialog>("openFileDialogCon").FileName = Path.Combine(dir, "a.con");
+            MainWindowTests.Accepting(() => Do("butLoadContr_Click"));
             Assert.Equal(1.25, Ac.q0p);
 
             var km = F<TextBox>("tBnumKmPT1");
             km.Text = "2.5";
-            Accept(F<SaveFileDialog>("saveDialogCon"), Path.Combine(dir, "a.pfc"));
-            Do("butStorePFC_Click");
+            F<SaveFileDialog>("saveDialogCon").FileName = Path.Combine(dir, "a.pfc");
+            MainWindowTests.Accepting(() => Do("butStorePFC_Click"));
             km.Text = "7";
-            Accept(F<OpenFileDialog>("openFileDialogCon"), Path.Combine(dir, "a.pfc"));
-            Do("butLoadPFC_Click");
+            F<OpenFileDialog>("openFileDialogCon").FileName = Path.Combine(dir, "a.pfc");
+            MainWindowTests.Accepting(() => Do("butLoadPFC_Click"));
             Assert.Equal("2.5", km.Text);
 
             Ac.q0p = 0.3;
@@ -253,14 +207,14 @@ namespace VELVARIX7CSharp.Tests
             foreach (var (save, tb) in new[] { ("tsbSaveX__Click_1", Ac.tbLastValuesX), ("tsbSaveXr_Click", Ac.tBLastValuesXr), ("tsbsaveW_Click", Ac.tBLastValuesW) })
             {
                 string f = Path.Combine(dir, save + ".sim");
-                Accept(F<SaveFileDialog>("saveFileDialogSim"), f);
-                Do(save);
+                F<SaveFileDialog>("saveFileDialogSim").FileName = f;
+                MainWindowTests.Accepting(() => Do(save));
                 Assert.Equal(tb.Text, File.ReadAllText(f).TrimEnd('\r', '\n'));
             }
-        });
+        }
 
         [Fact]
-        public void ReportHelpGerman_OkHandsRtcDataOver() => Ui(() =>
+        public void ReportHelpGerman_OkHandsRtcDataOver()
         {
             Ac.q0p = 0.3;
             Record("rbPcon", 20, 1.0);
@@ -282,6 +236,6 @@ namespace VELVARIX7CSharp.Tests
             Ac.deutsch();
             Assert.Equal("Echtzeitregler", Ac.Text);
             Assert.Equal("Start FSA", F<Button>("buttonRSR").Text);
-        });
+        }
     }
 }
