@@ -6,7 +6,7 @@ namespace VELVARIX7CSharp.Tests
 {
     public class CardTests
     {
-        static readonly FormMain main = new FormMain();
+        static readonly FormMain main = TestMain.Main;
 
         static void Call(string handler)
         {

@@ -69,7 +69,7 @@ namespace VELVARIX7CSharp.Tests
         [Fact]
         public void ContrDes_Design2PT1_GivesStablePiAndPid()
         {
-            FContrdes fc = new FormMain().fcontrdes;
+            FContrdes fc = TestMain.Main.fcontrdes;
             fc.rb2pt1.Checked = true;
             fc.rb2pt1_Click(null, null);
             fc.edk.Text = "2"; fc.Edt1.Text = "1"; fc.Edt2.Text = "0.5"; fc.edtt.Text = "0.3"; fc.edto.Text = "0.05"; fc.edphir.Text = "60";
@@ -87,11 +87,9 @@ namespace VELVARIX7CSharp.Tests
         [Fact]
         public void XWCalc_ConvertsFrequencyAndDb()
         {
-            FormXWCalc xw = new FormMain().frmxwcalc;
-            xw.Ewstart.Text = "62.831853";
-            xw.Ewstart_Leave(null, EventArgs.Empty);
-            xw.textBoxDB.Text = "-20";
-            xw.textBox1_Leave(null, EventArgs.Empty);
+            // a click on the main chart's Bode plot at w = 62.83 1/s, -20 dB
+            FormXWCalc xw = TestMain.Main.frmxwcalc;
+            TestMain.Call(TestMain.Main, "chart2D1_CoordClick", null, new ChartTool.CoordClickEventArgs { x = 62.831853, y = -20 });
             string all = "";
             foreach (System.Windows.Forms.Control c in xw.Controls) all += c.Text + "|";
             Assert.Contains("|" + 10.ToString("g6") + "|", all);

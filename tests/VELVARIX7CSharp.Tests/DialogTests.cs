@@ -8,7 +8,7 @@ namespace VELVARIX7CSharp.Tests
 {
     public class DialogTests
     {
-        static readonly Lazy<FormMain> main = new Lazy<FormMain>(() => new FormMain());
+        static readonly Lazy<FormMain> main = new Lazy<FormMain>(() => TestMain.Main);
         const BindingFlags NP = BindingFlags.NonPublic | BindingFlags.Instance;
 
         [Fact]

@@ -8,7 +8,7 @@ namespace VELVARIX7CSharp.Tests
 {
     public class RegressTests
     {
-        static readonly FormMain main = new FormMain();
+        static readonly FormMain main = TestMain.Main;
         static F_Regress R { get { return main.fregress; } }
         const BindingFlags all = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
         static object Get(string n) { return typeof(F_Regress).GetField(n, all).GetValue(R); }
