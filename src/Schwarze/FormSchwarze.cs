@@ -10,7 +10,7 @@ namespace Schwarze
     /// </summary>
     public class FormSchwarze : Form
     {
-        private FormMain meinMain;
+        protected FormMain meinMain;
         public TextBox textBox4, textBox5, textBox7;
         private Label label4, label5, label7;
         private Button buttonOK;
@@ -50,10 +50,15 @@ namespace Schwarze
             label7.Text = "Totzeit Tz in s";
         }
 
-        private void buttonOK_Click(object sender, EventArgs e)
+        protected void buttonOK_Click(object sender, EventArgs e)
+        {
+            OK();
+            Hide();
+        }
+
+        protected virtual void OK()
         {
             meinMain.schwarzeOK();
-            Hide();
         }
 
         private void FormSchwarze_FormClosing(object sender, FormClosingEventArgs e)
