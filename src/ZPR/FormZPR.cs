@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using System.Drawing.Imaging;
 using System.IO;
 using VELVARIX7CSharp;
-using System.Windows.Forms.DataVisualization.Charting;
 using System.Security;
 
 namespace ZPR
