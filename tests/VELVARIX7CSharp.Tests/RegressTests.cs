@@ -106,5 +106,38 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal((0.3).ToString("g5"), main.fcontrdes.Edt2.Text);
             Assert.Equal((0.2).ToString("g5"), main.fcontrdes.edtt.Text);
         }
+
+        [Fact]
+        public void StepMeasuredOnSimulationCardIsFitted()
+        {
+            // Hardware simulation card with a PT1 plant, K = 2, T1 = 0.5 s, T0 = 50 ms
+            TestMain.Click(main, "hardwareSimulationToolStripMenuItem_Click");
+            var hs = main.frmSimul;
+            ((RadioButton)TestMain.Get(hs, "rBPT1")).Checked = true;
+            ((TextBox)TestMain.Get(hs, "par1")).Text = "2";
+            ((TextBox)TestMain.Get(hs, "par2")).Text = "0.5";
+            hs.SpEdpT0.Value = 50;
+            TestMain.Click(hs, "rBPT1_Click");
+            ((TabControl)TestMain.Get(hs, "tabControl1")).SelectedIndex = 1;
+            var nP = (NumericUpDown)Get("numPoints"); var nT = (NumericUpDown)Get("numTimeInterval");
+            nP.Value = 100; nT.Value = 50;
+            ((NumericUpDown)Get("nUDVbs")).Value = 0;
+            ((NumericUpDown)Get("nUDVas")).Value = 1;
+            Call("tSBMeasureSR_Click", null, EventArgs.Empty);
+            ((MicroLibrary.MicroTimer)Get("_microTimer")).Stop();     // the test takes the samples itself
+            for (int i = 0; i < 20; i++) Call("EventVomMMTimer", null, null);
+            Call("buttonStep_Click", null, EventArgs.Empty);
+            for (int i = 0; i < 100; i++) Call("EventVomMMTimer", null, null);
+            Call("timerDisplaySRMeasure_Tick", null, EventArgs.Empty);
+            var ch = (ChartTool.Chart2D)Get("chart2D1");
+            Assert.Equal(100, ch.CurvePoints[0]);
+            ((RadioButton)Get("rbpt1")).Checked = true;
+            Call("rbpt1_Click", null, EventArgs.Empty);
+            R.nbofpar.Value = 4;
+            Call("ButtonInitVal_Click", null, EventArgs.Empty);
+            Call("ButtonOptimize_Click", null, EventArgs.Empty);
+            Assert.InRange(Par(1), 1.9, 2.1);
+            Assert.InRange(Par(2), 0.4, 0.6);
+        }
     }
 }
