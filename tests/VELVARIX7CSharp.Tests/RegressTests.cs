@@ -110,17 +110,17 @@ namespace VELVARIX7CSharp.Tests
         [Fact]
         public void StepMeasuredOnSimulationCardIsFitted()
         {
-            // Hardware simulation card with a PT1 plant, K = 2, T1 = 0.5 s, T0 = 50 ms
+            // Hardware simulation card with a PT1 plant, K = 2, T1 = 0.5 s, T0 = 100 ms
             TestMain.Click(main, "hardwareSimulationToolStripMenuItem_Click");
             var hs = main.frmSimul;
             ((RadioButton)TestMain.Get(hs, "rBPT1")).Checked = true;
             ((TextBox)TestMain.Get(hs, "par1")).Text = "2";
             ((TextBox)TestMain.Get(hs, "par2")).Text = "0.5";
-            hs.SpEdpT0.Value = 50;
+            hs.SpEdpT0.Value = 100;
             TestMain.Click(hs, "rBPT1_Click");
             ((TabControl)TestMain.Get(hs, "tabControl1")).SelectedIndex = 1;
             var nP = (NumericUpDown)Get("numPoints"); var nT = (NumericUpDown)Get("numTimeInterval");
-            nP.Value = 100; nT.Value = 50;
+            nP.Value = 100; nT.Value = 100;
             ((NumericUpDown)Get("nUDVbs")).Value = 0;
             ((NumericUpDown)Get("nUDVas")).Value = 1;
             Call("tSBMeasureSR_Click", null, EventArgs.Empty);
