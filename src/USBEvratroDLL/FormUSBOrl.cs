@@ -4,7 +4,7 @@ using System.Windows.Forms;
 namespace USBEvratroDLL
 {
     /// <summary>
-    /// USB MELVIFEN Evratro 1.1: two analog inputs and two analog outputs of ±10 V through
+    /// USB Evratro 1.1: two analog inputs and two analog outputs of ±10 V through
     /// USBKarteLib. FormMain passes ADCinput/DACoutput to inputOrl/outputOrl when this card is
     /// selected.
     /// </summary>
@@ -138,7 +138,7 @@ namespace USBEvratroDLL
             this.ClientSize = new System.Drawing.Size(400, 130);
             this.Controls.AddRange(new Control[] { this.label3, this.label1, this.tBAI0, this.tBAI1, this.label4, this.label2, this.numAO0, this.numAO1, this.butInit, this.label5NOK });
             this.Name = "FormUSBOrl";
-            this.Text = "USB MELVIFEN Evratro 1.1";
+            this.Text = "USB Evratro 1.1";
             this.FormClosing += new FormClosingEventHandler(this.Form1_FormClosing);
             ((System.ComponentModel.ISupportInitialize)(this.numAO0)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.numAO1)).EndInit();

@@ -1,7 +1,7 @@
 namespace USBEvratroDLL20
 {
     /// <summary>
-    /// USB MELVIFEN Evratro 2.0: the window and channels of version 1.1 (inputOrl/outputOrl),
+    /// USB Evratro 2.0: the window and channels of version 1.1 (inputOrl/outputOrl),
     /// with the 16-bit converters of the 2.0 box.
     /// </summary>
     public class FormUSBOrl20 : USBEvratroDLL.FormUSBOrl
@@ -9,7 +9,7 @@ namespace USBEvratroDLL20
         public FormUSBOrl20() : base(16)
         {
             this.Name = "FormUSBOrl20";
-            this.Text = "USB MELVIFEN Evratro 2.0";
+            this.Text = "USB Evratro 2.0";
         }
     }
 }

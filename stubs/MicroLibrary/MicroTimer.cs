@@ -8,8 +8,6 @@ namespace MicroLibrary
 {
     public class MicroTimerEventArgs : EventArgs
     {
-        public int TimerCount;
-        public long ElapsedMicroseconds;
     }
 
     public class MicroTimer
@@ -19,7 +17,6 @@ namespace MicroLibrary
 
         private long interval = 1000;
         private volatile int generation;
-        private volatile bool running;
 
         /// <summary>Period in microseconds.</summary>
         public long Interval
@@ -28,12 +25,9 @@ namespace MicroLibrary
             set { Interlocked.Exchange(ref interval, Math.Max(1, value)); }
         }
 
-        public bool Enabled { get { return running; } }
-
         public void Start()
         {
             int gen = Interlocked.Increment(ref generation);
-            running = true;
             Thread t = new Thread(() => Run(gen));
             t.IsBackground = true;
             t.Priority = ThreadPriority.Highest;
@@ -44,14 +38,12 @@ namespace MicroLibrary
         public void Stop()
         {
             Interlocked.Increment(ref generation);
-            running = false;
         }
 
         private void Run(int gen)
         {
             Stopwatch sw = Stopwatch.StartNew();
             long next = Interval;
-            int count = 0;
             while (gen == generation)
             {
                 long now = sw.ElapsedTicks * 1000000L / Stopwatch.Frequency;
@@ -61,7 +53,7 @@ namespace MicroLibrary
                 else
                 {
                     if (gen != generation) break;
-                    MicroTimerElapsed?.Invoke(this, new MicroTimerEventArgs { TimerCount = ++count, ElapsedMicroseconds = now });
+                    MicroTimerElapsed?.Invoke(this, new MicroTimerEventArgs());
                     next += Interval;
                     if (next < now) next = now + Interval;
                 }
