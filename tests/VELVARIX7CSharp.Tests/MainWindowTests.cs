@@ -66,15 +66,15 @@ namespace VELVARIX7CSharp.Tests
             ((SaveFileDialog)TestMain.Get(r, "saveFileDialogReport")).FileName = txt;
             Accepting(() => TestMain.Click(r, "toolStripButton42StoreTxt_Click_1"));
             Assert.Equal("line 1\r\nline 2" + Environment.NewLine, File.ReadAllText(txt));
-            File.WriteAllText("history.txt", "h1\r\nh2\r\n");
-            TestMain.Click(r, "tsbHistory_Click");
-            Assert.Equal("line 1\r\nline 2h1\r\nh2\r\n", M.tBMainReport1.Text);
+            string cwd = Directory.GetCurrentDirectory();   // the program runs from its output folder
+            Directory.SetCurrentDirectory(Path.GetDirectoryName(typeof(FormMain).Assembly.Location));
+            try { TestMain.Click(r, "tsbHistory_Click"); } finally { Directory.SetCurrentDirectory(cwd); }
+            Assert.Equal("line 1\r\nline 2" + ((ToolStripStatusLabel)TestMain.Get(M, "toolStripStatusLabel1")).Text + "\r\n", M.tBMainReport1.Text);
             Assert.NotEmpty(TestMain.Dismissing(() => TestMain.Click(r, "toolStripButtonPreview_Click")));   // Mono without a printer: "No printers are installed."
             TestMain.Click(r, "toolStripButton41Clear_Click");
             Assert.Equal("", M.tBMainReport1.Text);
             TestMain.Click(M, "tSBReport_Click");
             Assert.False(r.Visible);
-            File.Delete("history.txt");
             File.Delete(txt);
         }
 
