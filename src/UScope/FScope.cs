@@ -87,7 +87,7 @@ namespace UScope
             this.label1 = new Label();
             this.SuspendLayout();
             this.label1.Location = new System.Drawing.Point(12, 15);
-            this.label1.Size = new System.Drawing.Size(120, 13);
+            this.label1.AutoSize = true;
             this.label1.Text = "Port / Channel";
             this.comboBoxPort.Items.AddRange(new object[] { "COM1", "COM2", "COM3", "COM4" });
             this.comboBoxPort.Location = new System.Drawing.Point(135, 12);

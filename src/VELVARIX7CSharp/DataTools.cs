@@ -62,6 +62,7 @@ namespace VELVARIX7CSharp
         int AddCurve(Chart2D chart, List<double> xs, List<double> ys, int n, ref CHMinMax mm, LoadOpt lo)
         {
             int c = chart.Counter;
+            if (c == 0) mm.init();   // the axes of an empty chart start afresh
             for (int i = 0; i < xs.Count; i++)
             {
                 chart.setPoint(c, xs[i], ys[i]);

@@ -65,12 +65,12 @@ namespace VELVARIX7CSharp
             this.tBresult = put(new System.Windows.Forms.TextBox { Multiline = true, ReadOnly = true, ScrollBars = System.Windows.Forms.ScrollBars.Both, WordWrap = false }, this, 8, 320, 540, "");
             this.tBresult.Height = 230;
             this.tBresult.Font = new System.Drawing.Font("Courier New", 8F);
-            this.rb2pt1.Click += new System.EventHandler(this.rb2pt1_Click);
-            this.rbit1.Click += new System.EventHandler(this.rbit1_Click);
-            this.rbpt1.Click += new System.EventHandler(this.rbpt1_Click);
-            this.rBPT3.Click += new System.EventHandler(this.rBPT3_Click);
-            this.rBPT4.Click += new System.EventHandler(this.rBPT4_Click);
-            this.rbfz.Click += new System.EventHandler(this.rbfz_Click);
+            this.rb2pt1.CheckedChanged += new System.EventHandler(this.rb2pt1_Click);
+            this.rbit1.CheckedChanged += new System.EventHandler(this.rbit1_Click);
+            this.rbpt1.CheckedChanged += new System.EventHandler(this.rbpt1_Click);
+            this.rBPT3.CheckedChanged += new System.EventHandler(this.rBPT3_Click);
+            this.rBPT4.CheckedChanged += new System.EventHandler(this.rBPT4_Click);
+            this.rbfz.CheckedChanged += new System.EventHandler(this.rbfz_Click);
             this.butDesign.Click += new System.EventHandler(this.design_Click);
             this.OKBtn.Click += new System.EventHandler(this.OKBtn_Click);
             this.ClientSize = new System.Drawing.Size(556, 558);

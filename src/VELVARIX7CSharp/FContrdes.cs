@@ -17,6 +17,7 @@ namespace VELVARIX7CSharp
         public double[] qv = new double[114], pv = new double[114], q1v = new double[114], p1v = new double[114];
         public double[] q2v = new double[114], p2v = new double[114], tetacd = new double[114];
         public string b0notpossible = "b0 <> 0 is not possible";
+        public string nofilter = "The digital filter holds no F(z)";
 
         public FContrdes(FormMain m)
         {
@@ -35,6 +36,7 @@ namespace VELVARIX7CSharp
             labAutoTZ.Text = "d = Tt/T0"; labDesIV.Text = "DB(v+1): q0/q0min"; labcomment.Text = "Kommentar";
             rbreal.Text = "real (+T0)"; butDesign.Text = "Entwurf";
             b0notpossible = "b0 <> 0 ist nicht möglich";
+            nofilter = "Das digitale Filter enthält kein F(z)";
         }
 
         // Modellwahl: nur die benötigten Felder sichtbar
@@ -61,10 +63,12 @@ namespace VELVARIX7CSharp
             meinMain.ConvertToDouble(edtt.Text, ref Tt);
             meinMain.ConvertToDouble(edphir.Text, ref phir);
             meinMain.ConvertToDouble(tBstDesIV.Text, ref x);
+            foreach (double[] v in new[] { qv, pv, q1v, p1v, q2v, p2v }) Array.Clear(v, 0, v.Length);
             string type = rbit1.Checked ? "IT1" : rbpt1.Checked ? "PT1" : rBPT3.Checked ? "3PT1" : rBPT4.Checked ? "4PT1" : "2PT1";
             if (rbfz.Checked)
             {   // F(z) aus dem digitalen Filter: Spalte 1 = a_i, Spalte 2 = b_i
-                _mgradcd = (int)degreen.Value;
+                if (meinMain.fdigfilt.Dmgrad == 0) { MessageBox.Show(nofilter); return; }
+                _mgradcd = meinMain.fdigfilt.Dmgrad;
                 Array.Clear(tetacd, 0, tetacd.Length);
                 for (int i = 0; i <= _mgradcd; i++)
                 {

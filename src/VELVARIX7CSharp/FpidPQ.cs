@@ -65,6 +65,7 @@ namespace VELVARIX7CSharp
             double K = 0, Tn = 0, Tv = 0, T0 = 0, q0 = 0, q1 = 0, q2 = 0;
             meinMain.ConvertToDouble(tBK.Text, ref K); meinMain.ConvertToDouble(tBTn.Text, ref Tn);
             meinMain.ConvertToDouble(tBTv.Text, ref Tv); meinMain.ConvertToDouble(tBT0.Text, ref T0);
+            if (Tn <= 0 || T0 <= 0) return;
             KTnTv2q(K, Tn, Tv, T0, ref q0, ref q1, ref q2);
             tBq0.Text = q0.ToString("g8"); tBq1.Text = q1.ToString("g8"); tBq2.Text = q2.ToString("g8");
             AdaptControl.FormAdaptControl ac = meinMain.frmadaptcon;

@@ -4,14 +4,15 @@ using System.Windows.Forms;
 namespace VELVARIX7CSharp
 {
     /// <summary>
-    /// Meilhaus ME-2600 card through the ME-iDS driver, device 0: analog inputs on subdevice 4
+    /// Meilhaus ME-2600 card through the ME-iDS driver, device 1 (the ME-4660 window starts at
+    /// device 0): analog inputs on subdevice 4
     /// (channels 0..15), analog outputs 0 and 1 on subdevices 5 and 6. The card converts with 12
     /// bits, so 0..4095 counts span -10..+10 V.
     /// </summary>
     public partial class FormME2600 : Form
     {
         private FormMain meinMain;
-        int device = 0;
+        int device = 1;
         int error;
         meIDS_CS.meIDS.meIOSingle_t[] io_single = new meIDS_CS.meIDS.meIOSingle_t[1];
 
@@ -72,7 +73,7 @@ namespace VELVARIX7CSharp
             io_single[0].iSubdevice = chan == 1 ? 6 : 5;
             io_single[0].iChannel = 0;
             io_single[0].iDir = 0x000F0002;
-            io_single[0].iValue = (int)((val + 10) * 4095 / 20);
+            io_single[0].iValue = (int)Math.Round((val + 10) * 4095 / 20);
             error = meIDS_CS.meIDS.meIOSingle(ref io_single[0], 1, 0);
         }
 

@@ -74,6 +74,16 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
+        public void OpeningShowsTheDesignedControllerInThePqGrid()
+        {
+            var m = new FormMain();
+            TestMain.Click(m, "adaptiveAdvancedControllerToolStripMenuItem_Click");
+            var grid = (DataGridView)TestMain.Get(m.frmadaptcon, "dataGridViewControllerPar");
+            Assert.Equal(m.fcontrdes.q0p.ToString("g8"), grid.Rows[0].Cells[0].Value);   // P controller, the first choice
+            m.frmadaptcon.Hide();
+        }
+
+        [Fact]
         public void Run_StepResponseWithEachController_StopZeroesOutput()
         {
             Ac.q0p = 0.3;

@@ -85,6 +85,35 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
+        public void ContrDes_ClearsOldRows_RefusesEmptyFz_FollowsModelHandOver()
+        {
+            FContrdes fc = TestMain.Main.fcontrdes;
+            fc.edk.Text = "2"; fc.Edt1.Text = "1"; fc.Edt2.Text = "0.5"; fc.par4.Text = "0.3"; fc.edtt.Text = "0"; fc.edto.Text = "0.1";
+            fc.rBPT3.Checked = true;
+            fc.design_Click(null, null);
+            fc.rb2pt1.Checked = true;
+            fc.design_Click(null, null);
+            Assert.Equal(0, fc.qv[3]); Assert.Equal(0, fc.q2v[3]);   // row m+1 = 3 of the 2PT1 table
+            fc.rbit1.Checked = true;   // as FormMain hands over an IT1
+            Assert.False(fc.Edt2.Visible);
+
+            while (TestMain.Main.fdigfilt.degreen.Value > 0) TestMain.Main.fdigfilt.degreen.Value--;
+            fc.rbfz.Checked = true;
+            Assert.Equal(new[] { ": " + fc.nofilter }, TestMain.Dismissing(() => fc.design_Click(null, null)));
+            fc.rb2pt1.Checked = true;
+        }
+
+        [Fact]
+        public void PidConverter_EmptyTnLeavesTheAdaptiveControllerAlone()
+        {
+            FpidPQ pq = TestMain.Main.fpidpq;
+            TestMain.Main.frmadaptcon.q0f = 1.5;
+            ((System.Windows.Forms.TextBox)TestMain.Get(pq, "tBTn")).Text = "";
+            TestMain.Dismissing(() => TestMain.Click(pq, "butToQ_Click"));
+            Assert.Equal(1.5, TestMain.Main.frmadaptcon.q0f);
+        }
+
+        [Fact]
         public void XWCalc_ConvertsFrequencyAndDb()
         {
             // a click on the main chart's Bode plot at w = 62.83 1/s, -20 dB

@@ -33,6 +33,21 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
+        public void MeilhausCardsKeepTheirOwnLoopbackAndRoundToTheNearestCount()
+        {
+            Click(main, "meilhausME2600ToolStripMenuItem_Click");
+            Click(Field<Form>(main, "frmMe2600"), "butInit_Click");
+            main.DACoutput(0, 1.4969);
+            Click(main, "meilhausME4660ToolStripMenuItem_Click");
+            Click(main.frmME4660, "butInit_Click");
+            main.DACoutput(0, -6.2);
+            Click(main, "meilhausME2600ToolStripMenuItem_Click");
+            double v = 0;
+            main.ADCinput(0, ref v);
+            Assert.InRange(v, 1.4969 - 10 / 4095.0, 1.4969 + 10 / 4095.0);   // half a count
+        }
+
+        [Fact]
         public void DaqmxCounterIsZeroedAndStopTasksEndsOutput()
         {
             Click(main, "toolStripMenuItemNIDAQmx_Click");

@@ -30,6 +30,28 @@ namespace VELVARIX7CSharp.Tests
             M.chart2D1.clearAll();
         }
 
+        [Fact]
+        public void ClearedChartTakesTheNewCurvesRange_StoreListsTheCurvesNow()
+        {
+            M.chart2D1.clearAll();
+            foreach (string file in new[] { "0 1\r\n100 2\r\n", "0 1\r\n2 4\r\n" })
+            {
+                M.chart2D1.clearAll();   // the chart's Clr button
+                M.frmLO.textBox1.Text = file;
+                M.frmLO.Shown += Accept;
+                TestMain.Dismissing(() => TestMain.Click(M, "ToolButton11LoadFile_Click"));
+                M.frmLO.Shown -= Accept;
+            }
+            Assert.Equal(2, M.chart2D1.XMax);
+            M.chart2D1.setPoint(1, 0, 1);
+            TestMain.Click(M, "ToolButton15Store_Click");
+            M.chart2D1.clearLast();
+            TestMain.Click(M, "ToolButton15Store_Click");
+            Assert.Equal(2, ((ComboBox)TestMain.Get(M.frmsavecurve, "comboBox1")).Items.Count);   // all curves and curve 1
+            M.frmsavecurve.Hide();
+            M.chart2D1.clearAll();
+        }
+
         static void Accept(object sender, System.EventArgs e)
         {
             ((frmLoadOptions)sender).DialogResult = DialogResult.OK;

@@ -12,7 +12,9 @@ namespace VELVARIX7CSharp.ChartTools
     /// </summary>
     public partial class FormSaveCurve : Form
     {
-        public ChartTool.Chart2D RefToChart2D;
+        private ChartTool.Chart2D chart;
+        /// <summary>FormMain sets it on each Store click, which fills the curve list afresh.</summary>
+        public ChartTool.Chart2D RefToChart2D { get { return chart; } set { chart = value; FormSaveCurve_VisibleChanged(this, EventArgs.Empty); } }
         private string allCurves = "All curves (columns)";
 
         public FormSaveCurve()
