@@ -10,7 +10,7 @@ namespace PReuter
     {
         public System.Windows.Forms.TextBox textBox6 { get { return textBox7; } }
 
-        public FormReuter(FormMain m) : base(m)
+        public FormReuter(FormMain m) : base(m, false)
         {
             Text = "2PT1 identification (Reuter)";
         }

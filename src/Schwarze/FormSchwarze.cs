@@ -5,40 +5,48 @@ using VELVARIX7CSharp;
 namespace Schwarze
 {
     /// <summary>
-    /// 2PT1 identification after Schwarze: the results T1, T2 and Tz (textBox4, textBox5, textBox7)
-    /// go to the Flash and FRA designers with OK (FormMain.schwarzeOK).
+    /// 2PT1 identification after Schwarze: from the times t10, t50, t90 at which the step response
+    /// reaches 10 %, 50 %, 90 % of its final value, the results T1, T2 and Tz (textBox4, textBox5,
+    /// textBox7) go to the Flash and FRA designers with OK (FormMain.schwarzeOK).
     /// </summary>
     public class FormSchwarze : Form
     {
         protected FormMain meinMain;
         public TextBox textBox4, textBox5, textBox7;
-        private Label label4, label5, label7;
-        private Button buttonOK;
+        private TextBox textBoxT10, textBoxT50, textBoxT90;
+        private Label label4, label5, label7, labelT10, labelT50, labelT90;
+        private Button buttonOK, buttonCalc;
+        private string noFit = "No 2PT1 with dead time fits these times";
 
-        public FormSchwarze(FormMain m)
+        public FormSchwarze(FormMain m) : this(m, true) { }
+
+        /// <summary>calc: with the entries t10, t50, t90 and the compute button (Reuter has none).</summary>
+        protected FormSchwarze(FormMain m, bool calc)
         {
-            InitializeComponent();
+            InitializeComponent(calc);
             meinMain = m;
         }
 
-        private TextBox box(ref Label l, string text, int y)
-        {
-            l = new Label { Text = text, Location = new System.Drawing.Point(8, y + 3), Size = new System.Drawing.Size(110, 20) };
-            TextBox t = new TextBox { Text = "0", Location = new System.Drawing.Point(120, y), Size = new System.Drawing.Size(100, 22) };
-            Controls.Add(l); Controls.Add(t);
-            return t;
-        }
-
-        private void InitializeComponent()
+        private void InitializeComponent(bool calc)
         {
             SuspendLayout();
-            textBox4 = box(ref label4, "T1 in s", 12);
-            textBox5 = box(ref label5, "T2 in s", 38);
-            textBox7 = box(ref label7, "dead time Tz in s", 64);
-            buttonOK = new Button { Text = "OK", Location = new System.Drawing.Point(120, 96), Size = new System.Drawing.Size(100, 24) };
+            int x = calc ? 256 : 8;
+            textBox4 = Flash.FlashForm.box(this, ref label4, "4", "T1 in s", x, 12, calc);
+            textBox5 = Flash.FlashForm.box(this, ref label5, "5", "T2 in s", x, 38, calc);
+            textBox7 = Flash.FlashForm.box(this, ref label7, "7", "dead time Tz in s", x, 64, calc);
+            buttonOK = new Button { Name = "buttonOK", Text = "OK", Location = new System.Drawing.Point(x + 152, 96), Size = new System.Drawing.Size(80, 24) };
             buttonOK.Click += new EventHandler(buttonOK_Click);
             Controls.Add(buttonOK);
-            ClientSize = new System.Drawing.Size(240, 132);
+            if (calc)
+            {
+                textBoxT10 = Flash.FlashForm.box(this, ref labelT10, "T10", "t10 (10 %) in s", 8, 12, false);
+                textBoxT50 = Flash.FlashForm.box(this, ref labelT50, "T50", "t50 (50 %) in s", 8, 38, false);
+                textBoxT90 = Flash.FlashForm.box(this, ref labelT90, "T90", "t90 (90 %) in s", 8, 64, false);
+                buttonCalc = new Button { Name = "buttonCalc", Text = "Calculate", Location = new System.Drawing.Point(160, 96), Size = new System.Drawing.Size(80, 24) };
+                buttonCalc.Click += new EventHandler(buttonCalc_Click);
+                Controls.Add(buttonCalc);
+            }
+            ClientSize = new System.Drawing.Size(x + 240, 132);
             Text = "2PT1 identification (Schwarze)";
             FormClosing += new FormClosingEventHandler(FormSchwarze_FormClosing);
             ResumeLayout(false);
@@ -48,6 +56,47 @@ namespace Schwarze
         {
             Text = "2PT1- Identifikation nach Schwarze";
             label7.Text = "Totzeit Tz in s";
+            if (buttonCalc == null) return;
+            buttonCalc.Text = "Berechnen";
+            noFit = "Zu diesen Zeiten passt kein 2PT1 mit Totzeit";
+        }
+
+        /// <summary>Time at which the step response of 1/((1+s)(1+s·x)) reaches p (bisection).</summary>
+        private static double tau(double x, double p)
+        {
+            double lo = 0, hi = 20;
+            for (int i = 0; i < 60; i++)
+            {
+                double t = (lo + hi) / 2;
+                double h = x > 0.999999 ? 1 - (1 + t) * Math.Exp(-t) : 1 - (Math.Exp(-t) - x * Math.Exp(-t / x)) / (1 - x);
+                if (h < p) lo = t; else hi = t;
+            }
+            return (lo + hi) / 2;
+        }
+
+        /// <summary>(t90 − t10)/(t50 − t10) of 1/((1+s)(1+s·x)): 3.738 at x = 0, falling to 2.929 at x = 1.</summary>
+        private static double ratio(double x)
+        {
+            return (tau(x, 0.9) - tau(x, 0.1)) / (tau(x, 0.5) - tau(x, 0.1));
+        }
+
+        private void buttonCalc_Click(object sender, EventArgs e)
+        {
+            double t10 = double.NaN, t50 = double.NaN, t90 = double.NaN;
+            meinMain.ConvertToDouble(textBoxT10.Text, ref t10); meinMain.ConvertToDouble(textBoxT50.Text, ref t50);
+            meinMain.ConvertToDouble(textBoxT90.Text, ref t90);
+            if (double.IsNaN(t10 + t50 + t90)) return;   // "Wrong Data format" was shown
+            // K·e^(−s·Tz)/((1+s·T1)(1+s·x·T1)): (t90 − t10)/(t50 − t10) = ratio(x) gibt x (Bisektion),
+            // T1 = (t90 − t10)/(tau90(x) − tau10(x)), T2 = x·T1, Tz = t10 − T1·tau10(x)
+            double r = (t90 - t10) / (t50 - t10), lo = 0, hi = 1;
+            if (t50 <= t10 || !(r <= ratio(0) && r >= ratio(1))) { MessageBox.Show(noFit); return; }
+            for (int i = 0; i < 50; i++)
+                if (ratio((lo + hi) / 2) > r) lo = (lo + hi) / 2; else hi = (lo + hi) / 2;
+            double x = (lo + hi) / 2, T1 = (t90 - t10) / (tau(x, 0.9) - tau(x, 0.1)), Tz = t10 - T1 * tau(x, 0.1);
+            if (Tz < 0) { MessageBox.Show(noFit); return; }
+            textBox4.Text = T1.ToString("g5");
+            textBox5.Text = (x * T1).ToString("g5");
+            textBox7.Text = Tz.ToString("g5");
         }
 
         protected void buttonOK_Click(object sender, EventArgs e)
