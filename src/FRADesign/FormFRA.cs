@@ -17,9 +17,9 @@ namespace FRADesign
 
         public FormFRA(FormMain m) : base(m)
         {
-            textBoxPhir = box(this, ref labelPhir, "Phir", "phase margin φr in °", 8, 116, false);
+            textBoxPhir = smallTools.calcbox.box(this, "Phir", ref labelPhir, "phase margin φr in °", 8, 116, false);
             textBoxPhir.Text = "60";
-            textBoxWc = box(this, ref labelWc, "Wc", "crossover ωc in 1/s", 256, 90, true);
+            textBoxWc = smallTools.calcbox.box(this, "Wc", ref labelWc, "crossover ωc in 1/s", 256, 90, true);
             Text = "FRA PID+2PT1 with delay";
         }
 

@@ -22,28 +22,16 @@ namespace Flash
             meinMain = m;
         }
 
-        /// <summary>
-        /// A label and a text box on parent, named label&lt;name&gt; and textBox&lt;name&gt;; a result box
-        /// is read-only and starts empty.
-        /// </summary>
-        public static TextBox box(Control parent, ref Label l, string name, string text, int x, int y, bool result)
-        {
-            l = new Label { Name = "label" + name, Text = text, Location = new System.Drawing.Point(x, y + 3), Size = new System.Drawing.Size(150, 20) };
-            TextBox t = new TextBox { Name = "textBox" + name, Text = result ? "" : "0", ReadOnly = result, Location = new System.Drawing.Point(x + 152, y), Size = new System.Drawing.Size(80, 22) };
-            parent.Controls.Add(l); parent.Controls.Add(t);
-            return t;
-        }
-
         private void InitializeComponent()
         {
             SuspendLayout();
-            textBox1 = box(this, ref label1, "1", "K", 8, 12, false);
-            textBox2 = box(this, ref label2, "2", "T1 in s", 8, 38, false);
-            textBox3 = box(this, ref label3, "3", "T2 in s", 8, 64, false);
-            textBoxTz = box(this, ref labelTz, "Tz", "dead time Tz in s", 8, 90, false);
-            textBoxKr = box(this, ref labelKr, "Kr", "Kr", 256, 12, true);
-            textBoxTn = box(this, ref labelTn, "Tn", "Tn in s", 256, 38, true);
-            textBoxTv = box(this, ref labelTv, "Tv", "Tv in s", 256, 64, true);
+            textBox1 = smallTools.calcbox.box(this, "1", ref label1, "K", 8, 12, false);
+            textBox2 = smallTools.calcbox.box(this, "2", ref label2, "T1 in s", 8, 38, false);
+            textBox3 = smallTools.calcbox.box(this, "3", ref label3, "T2 in s", 8, 64, false);
+            textBoxTz = smallTools.calcbox.box(this, "Tz", ref labelTz, "dead time Tz in s", 8, 90, false);
+            textBoxKr = smallTools.calcbox.box(this, "Kr", ref labelKr, "Kr", 256, 12, true);
+            textBoxTn = smallTools.calcbox.box(this, "Tn", ref labelTn, "Tn in s", 256, 38, true);
+            textBoxTv = smallTools.calcbox.box(this, "Tv", ref labelTv, "Tv in s", 256, 64, true);
             buttonCalc = new Button { Name = "buttonCalc", Text = "Calculate PID", Location = new System.Drawing.Point(336, 122), Size = new System.Drawing.Size(152, 24) };
             buttonCalc.Click += new EventHandler(buttonCalc_Click);
             Controls.Add(buttonCalc);
@@ -62,10 +50,9 @@ namespace Flash
 
         private void buttonCalc_Click(object sender, EventArgs e)
         {
-            double K = double.NaN, T1 = double.NaN, T2 = double.NaN, Tz = double.NaN;
-            meinMain.ConvertToDouble(textBox1.Text, ref K); meinMain.ConvertToDouble(textBox2.Text, ref T1);
-            meinMain.ConvertToDouble(textBox3.Text, ref T2); meinMain.ConvertToDouble(textBoxTz.Text, ref Tz);
-            if (double.IsNaN(K + T1 + T2 + Tz)) return;   // "Wrong Data format" was shown
+            double[] v = smallTools.calcbox.read(meinMain, textBox1, textBox2, textBox3, textBoxTz);
+            if (v == null) return;
+            double K = v[0], T1 = v[1], T2 = v[2], Tz = v[3];
             // PID in Reihenform Kr(1+sTn)(1+sTv)/(sTn) kürzt beide Verzögerungen: Tn = T1, Tv = T2;
             // es bleibt der offene Kreis Kr·K/(s·T1)·e^(−s·Tz)
             double Kr = gain(K, T1, Tz);

@@ -31,17 +31,17 @@ namespace Schwarze
         {
             SuspendLayout();
             int x = calc ? 256 : 8;
-            textBox4 = Flash.FlashForm.box(this, ref label4, "4", "T1 in s", x, 12, calc);
-            textBox5 = Flash.FlashForm.box(this, ref label5, "5", "T2 in s", x, 38, calc);
-            textBox7 = Flash.FlashForm.box(this, ref label7, "7", "dead time Tz in s", x, 64, calc);
+            textBox4 = smallTools.calcbox.box(this, "4", ref label4, "T1 in s", x, 12, calc);
+            textBox5 = smallTools.calcbox.box(this, "5", ref label5, "T2 in s", x, 38, calc);
+            textBox7 = smallTools.calcbox.box(this, "7", ref label7, "dead time Tz in s", x, 64, calc);
             buttonOK = new Button { Name = "buttonOK", Text = "OK", Location = new System.Drawing.Point(x + 152, 96), Size = new System.Drawing.Size(80, 24) };
             buttonOK.Click += new EventHandler(buttonOK_Click);
             Controls.Add(buttonOK);
             if (calc)
             {
-                textBoxT10 = Flash.FlashForm.box(this, ref labelT10, "T10", "t10 (10 %) in s", 8, 12, false);
-                textBoxT50 = Flash.FlashForm.box(this, ref labelT50, "T50", "t50 (50 %) in s", 8, 38, false);
-                textBoxT90 = Flash.FlashForm.box(this, ref labelT90, "T90", "t90 (90 %) in s", 8, 64, false);
+                textBoxT10 = smallTools.calcbox.box(this, "T10", ref labelT10, "t10 (10 %) in s", 8, 12, false);
+                textBoxT50 = smallTools.calcbox.box(this, "T50", ref labelT50, "t50 (50 %) in s", 8, 38, false);
+                textBoxT90 = smallTools.calcbox.box(this, "T90", ref labelT90, "t90 (90 %) in s", 8, 64, false);
                 buttonCalc = new Button { Name = "buttonCalc", Text = "Calculate", Location = new System.Drawing.Point(160, 96), Size = new System.Drawing.Size(80, 24) };
                 buttonCalc.Click += new EventHandler(buttonCalc_Click);
                 Controls.Add(buttonCalc);
@@ -82,10 +82,9 @@ namespace Schwarze
 
         private void buttonCalc_Click(object sender, EventArgs e)
         {
-            double t10 = double.NaN, t50 = double.NaN, t90 = double.NaN;
-            meinMain.ConvertToDouble(textBoxT10.Text, ref t10); meinMain.ConvertToDouble(textBoxT50.Text, ref t50);
-            meinMain.ConvertToDouble(textBoxT90.Text, ref t90);
-            if (double.IsNaN(t10 + t50 + t90)) return;   // "Wrong Data format" was shown
+            double[] v = smallTools.calcbox.read(meinMain, textBoxT10, textBoxT50, textBoxT90);
+            if (v == null) return;
+            double t10 = v[0], t50 = v[1], t90 = v[2];
             // K·e^(−s·Tz)/((1+s·T1)(1+s·x·T1)): (t90 − t10)/(t50 − t10) = ratio(x) gibt x (Bisektion),
             // T1 = (t90 − t10)/(tau90(x) − tau10(x)), T2 = x·T1, Tz = t10 − T1·tau10(x)
             double r = (t90 - t10) / (t50 - t10), lo = 0, hi = 1;

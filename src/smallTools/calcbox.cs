@@ -12,8 +12,8 @@ namespace smallTools
         /// <summary>Adds label l and the box "textBox" + name at (x, y) to f; a result box is read-only and empty.</summary>
         public static TextBox box(Form f, string name, ref Label l, string text, int x, int y, bool result)
         {
-            l = new Label { Name = "label" + name, Text = text, Location = new Point(x, y + 3), Size = new Size(160, 20) };
-            TextBox t = new TextBox { Name = "textBox" + name, Text = result ? "" : "1", ReadOnly = result, Location = new Point(x + 162, y), Size = new Size(90, 22) };
+            l = new Label { Name = "label" + name, Text = text, Location = new Point(x, y + 3), Size = new Size(150, 20) };
+            TextBox t = new TextBox { Name = "textBox" + name, Text = result ? "" : "1", ReadOnly = result, Location = new Point(x + 152, y), Size = new Size(80, 22) };
             f.Controls.Add(l); f.Controls.Add(t);
             return t;
         }

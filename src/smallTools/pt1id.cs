@@ -22,16 +22,15 @@ namespace smallTools
         private void InitializeComponent()
         {
             SuspendLayout();
-            textBoxU0 = Flash.FlashForm.box(this, ref labelU0, "U0", "step height u0", 8, 12, false);
-            textBoxYinf = Flash.FlashForm.box(this, ref labelYinf, "Yinf", "final value y∞", 8, 38, false);
-            textBoxT1 = Flash.FlashForm.box(this, ref labelT1, "T1", "point 1: t1 in s", 8, 64, false);
-            textBoxY1 = Flash.FlashForm.box(this, ref labelY1, "Y1", "point 1: y1", 8, 90, false);
-            textBoxT2 = Flash.FlashForm.box(this, ref labelT2, "T2", "point 2: t2 in s", 8, 116, false);
-            textBoxY2 = Flash.FlashForm.box(this, ref labelY2, "Y2", "point 2: y2", 8, 142, false);
-            textBoxU0.Text = textBoxYinf.Text = "1";
-            textBoxK = Flash.FlashForm.box(this, ref labelK, "K", "K", 256, 12, true);
-            textBoxT = Flash.FlashForm.box(this, ref labelT, "T", "T in s", 256, 38, true);
-            textBoxTt = Flash.FlashForm.box(this, ref labelTt, "Tt", "dead time Tt in s", 256, 64, true);
+            textBoxU0 = calcbox.box(this, "U0", ref labelU0, "step height u0", 8, 12, false);
+            textBoxYinf = calcbox.box(this, "Yinf", ref labelYinf, "final value y∞", 8, 38, false);
+            textBoxT1 = calcbox.box(this, "T1", ref labelT1, "point 1: t1 in s", 8, 64, false);
+            textBoxY1 = calcbox.box(this, "Y1", ref labelY1, "point 1: y1", 8, 90, false);
+            textBoxT2 = calcbox.box(this, "T2", ref labelT2, "point 2: t2 in s", 8, 116, false);
+            textBoxY2 = calcbox.box(this, "Y2", ref labelY2, "point 2: y2", 8, 142, false);
+            textBoxK = calcbox.box(this, "K", ref labelK, "K", 256, 12, true);
+            textBoxT = calcbox.box(this, "T", ref labelT, "T in s", 256, 38, true);
+            textBoxTt = calcbox.box(this, "Tt", ref labelTt, "dead time Tt in s", 256, 64, true);
             buttonCalc = new Button { Name = "buttonCalc", Text = "Calculate", Location = new System.Drawing.Point(408, 96), Size = new System.Drawing.Size(80, 24) };
             buttonCalc.Click += new EventHandler(buttonCalc_Click);
             Controls.Add(buttonCalc);
@@ -57,11 +56,9 @@ namespace smallTools
 
         private void buttonCalc_Click(object sender, EventArgs e)
         {
-            double u0 = double.NaN, yinf = double.NaN, t1 = double.NaN, y1 = double.NaN, t2 = double.NaN, y2 = double.NaN;
-            meinMain.ConvertToDouble(textBoxU0.Text, ref u0); meinMain.ConvertToDouble(textBoxYinf.Text, ref yinf);
-            meinMain.ConvertToDouble(textBoxT1.Text, ref t1); meinMain.ConvertToDouble(textBoxY1.Text, ref y1);
-            meinMain.ConvertToDouble(textBoxT2.Text, ref t2); meinMain.ConvertToDouble(textBoxY2.Text, ref y2);
-            if (double.IsNaN(u0 + yinf + t1 + y1 + t2 + y2)) return;   // "Wrong Data format" was shown
+            double[] v = calcbox.read(meinMain, textBoxU0, textBoxYinf, textBoxT1, textBoxY1, textBoxT2, textBoxY2);
+            if (v == null) return;
+            double u0 = v[0], yinf = v[1], t1 = v[2], y1 = v[3], t2 = v[4], y2 = v[5];
             // a point at or beyond y∞ (above it for a rising response, below for a falling one)
             if ((yinf - y1) * yinf <= 0 || (yinf - y2) * yinf <= 0 || t2 <= t1) { MessageBox.Show(noPT1); return; }
             // y(t) = y∞(1 − e^(−(t − Tt)/T)): K = y∞/u0, T = (t2 − t1)/ln((y∞ − y1)/(y∞ − y2)),
