@@ -305,6 +305,7 @@ namespace VELVARIX7CSharp
             pt2.deutsch();
             pt1.deutsch();
             nichol.deutsch();
+            frmPID.deutsch();
             dfufk.deutsch();
             frmLO.deutsch();
             frmZpr.deutsch();

@@ -39,6 +39,14 @@ namespace VELVARIX7CSharp.small_tools
             ResumeLayout(false);
         }
 
+        public void deutsch()
+        {
+            Text = "PID Betrag Phase";
+            labelFrom.Text = "f von in Hz"; labelTo.Text = "f bis in Hz"; labelPoints.Text = "Punkte pro Dekade";
+            labelTable.Text = "f in Hz, |F| in dB, Phase in Grad";
+            buttonDraw.Text = "Zeichnen";
+        }
+
         private void buttonDraw_Click(object sender, EventArgs e)
         {
             double[] v = calcbox.read(meinMain, textBoxK, textBoxTn, textBoxTv, textBoxFrom, textBoxTo, textBoxPoints);
