@@ -750,7 +750,7 @@ namespace idregress
                 {
                     mik = sumR;
                     // A status of 0 is the only case that uses the inverse: then aa = inverse(ata)
-                    // * q is the Gauss-Newton step. Otherwise the step falls back to bb = -2q.
+                    // * q is the Gauss-Newton step. Otherwise the step falls back to -bb = 2q.
                     status = matinve.matinv(ref ata, anzparam, ref nn, ref ln);
                     if (status == 0)
                     {
@@ -769,15 +769,15 @@ namespace idregress
                         for (i = 1; i <= anzparam; i++)
                         {
                             bb[i] = -2 * q[i];
-                            aa[i] = bb[i];
+                            aa[i] = -bb[i];
                         }
                     }
                     rr = 0;
-                    // rr is the dot product of bb = -2q with the chosen step. If it is positive,
-                    // the step has the same sign as -q, so the gradient direction is used instead.
+                    // rr is the dot product of bb = -2q, the gradient of the sum, with the chosen
+                    // step. If it is positive, the step goes uphill, so steepest descent -bb is used.
                     for (i = 1; i <= anzparam; i++) rr = rr + bb[i] * aa[i];
                     if (rr > 0)
-                        for (i = 1; i <= anzparam; i++) aa[i] = bb[i];
+                        for (i = 1; i <= anzparam; i++) aa[i] = -bb[i];
                     for (i = 1; i <= anzparam; i++)
                     {
                         deltax = cc[i];

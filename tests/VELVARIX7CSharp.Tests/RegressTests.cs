@@ -38,6 +38,16 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
+        public void PT1WithDeadTimeFitLeavesSingularStart()
+        {
+            // Init sets Tdel = 0, where the matrix is singular and the fallback step is taken
+            Fit("rbpt1", 4, t => t < 0.3 ? 0 : 2 * (1 - Math.Exp(-(t - 0.3) / 0.5)));
+            Assert.Equal(2, Par(1), 3);
+            Assert.Equal(0.5, Par(2), 3);
+            Assert.Equal(0.3, Par(4), 3);
+        }
+
+        [Fact]
         public void TwoPT1FitRecoversParameters()
         {
             Fit("rb2pt1", 4, t => 0.1 + 2 * (1 - (2 * Math.Exp(-t / 2) - 0.5 * Math.Exp(-t / 0.5)) / 1.5));
