@@ -290,8 +290,8 @@ namespace VELVARIX7CSharp
 
             List<string> sl = new List<string>();
 
-            // List format: the title, the order L, "1 a0", then L lines "b[i] a[i]", and finally
-            // To. Only indices 0 to L are written.
+            // List format: the title, the order L, "1 a0", then L lines "b[i] a[i]", To, 0 sample
+            // delays and the analog dead time. Only indices 0 to L are written.
             sl.Add("Converted from analog Filter " + labelActFilter.Text);
             sl.Add(L.ToString());
             sl.Add("1 " + a[0].ToString());
@@ -300,6 +300,8 @@ namespace VELVARIX7CSharp
                 sl.Add(b[i].ToString() + " " + a[i].ToString());
             }
             sl.Add (t0des.ToString() );
+            sl.Add("0");
+            sl.Add(meinMain.fanalogfilter.FAtzaf.ToString());
             meinMain.fstepresp.Et0run.Text = t0des.ToString();
             meinMain.fdigfilt.copyList2DigitalFilterForm(sl);
             meinMain.ToolButton19SR.Enabled = true;

@@ -199,5 +199,34 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal(resp.Text + Environment.NewLine, File.ReadAllText(Path.Combine(Dir, "out.sim")));
             sr.Hide();
         }
+
+        [Fact]
+        public void StepResponse_CalculateOutputFirst_GivesUnitStepResponse()
+        {
+            M.fdigfilt.copyList2DigitalFilterForm(new List<string> { "PT1 rect", "1", "1 " + 1 / 11.0, (-10 / 11.0) + " 0", "0.1" });
+            var sr = new AD_Filter.FStepRespDF(M);      // as FormMain builds it, nothing pressed yet
+            TestMain.Click(sr, "butCalcOutp_Click");
+            var resp = (TextBox)TestMain.Get(sr, "textBoxResponse");
+            Assert.Equal(20, resp.Lines.Length);
+            Assert.Equal(1 - Math.Pow(10 / 11.0, 20), double.Parse(resp.Lines[19].Split(' ')[1]), 9);
+            sr.Dispose();
+        }
+
+        [Fact]
+        public void A2D_HandsAnalogDeadTimeToDigitalFilter()
+        {
+            M.fdigfilt.copyList2DigitalFilterForm(Fz1.Split(new[] { "\r\n" }, StringSplitOptions.RemoveEmptyEntries).ToList());   // 2 To delay
+            M.fanalogfilter.copyList2AnalogFilterForm(new List<string> { "PT1 delay", "0 0 1 0 1", "1 0", "0.3" });
+            TestMain.Click(M, "ToolButton18A2D_Click");
+            ((TextBox)TestMain.Get(M.fa2d, "Et0des")).Text = "0.1";
+            ((RadioButton)TestMain.Get(M.fa2d, "rBtrapezoidal")).Checked = true;
+            TestMain.Click(M.fa2d, "ToolBOK_Click");
+            M.chart2D1.clearAll();
+            M.fdigfilt.toolStripButtonWritephi_Click(null, null);
+            double[] phi = Nearest(0, 1 / (2 * Math.PI));
+            double w = 2 * Math.PI * phi[0];
+            Complex f = Fz(Complex.FromPolarCoordinates(1, w * 0.1)) * Complex.Exp(new Complex(0, -0.3 * w));
+            Assert.Equal(f.Phase * 180 / Math.PI, phi[1], 6);
+        }
     }
 }

@@ -24,6 +24,8 @@ public partial class FStepRespDF: Form{
         InitializeComponent();
 		meinMain=m;
 		CRLF ="\r\n";
+		// The designer sets Steps and Unit Step before it wires their handlers: fill the input here.
+		rBUnitStep_CheckedChanged(null, null);
     }
 	private void rBUnitStep_CheckedChanged(object sender, EventArgs e){
 		points = (int)nudSteps.Value;
