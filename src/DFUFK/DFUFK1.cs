@@ -25,7 +25,7 @@ namespace DFUFK
 		string copyfromufk = "Copy from UFK- Module";
 		double max1 = 1.5e38, delta = 0.00001;
 		double[] ikoefz = new double[80], ikoefn = new double[80], rkoefz = new double[80], rkoefn = new double[80];
-		List<string> outList = new List<string>();
+		internal List<string> outList = new List<string>();
 		double tolf = 0.0000000001, tola = 0.0000000001;
 		int maxnm = 2, itmax = 50;
 		double[] rrootz = new double[80], irootz = new double[80], rrootn = new double[80], irootn = new double[80];
@@ -384,8 +384,8 @@ namespace DFUFK
 
 		/// <summary>
 		/// Resizes the coefficient grid to max(m, n) + 1 rows and relabels them. Runs on start-up
-		/// and on every change of either degree. The last row, the newest highest power, is set to
-		/// "0" in both columns. This also overwrites a value that was already there.
+		/// and on every change of either degree. Rows it adds are set to "0" in both columns; rows
+		/// already there keep their values.
 		/// </summary>
 		private void BitBtn3Click() // wird beim initialisieren durchlaufen und wenn Werte geändert werden im Formular
 		{
@@ -413,6 +413,8 @@ namespace DFUFK
 			while (this.StringGrid1.RowCount <= this.maxnm)
 			{
 				this.StringGrid1.AddRow(this.StringGrid1.NewRow());
+				this.StringGrid1.Cell(this.StringGrid1.RowCount - 1, 1, "0");
+				this.StringGrid1.Cell(this.StringGrid1.RowCount - 1, 2, "0");
 			}
 			
 			// Zeile nummerieren
@@ -422,17 +424,6 @@ namespace DFUFK
 			{
 				this.StringGrid1.Cell(zpi, 0, this.coeff + zpi.ToString());
 			 zpi = zpi + 1;
-			}
-			    
-
-			try
-			{
-				// After the loop, zpi - 1 equals maxnm, which is the top row.
-				this.StringGrid1.Cell(zpi - 1, 1, "0");
-				this.StringGrid1.Cell(zpi - 1, 2, "0");
-			}
-			catch (Exception)
-			{
 			}
 			}
 		}
@@ -454,13 +445,17 @@ namespace DFUFK
 
 			// Entnehme die Daten aus dem StringGrid StringGrid1
             this.Grid2array();
+			double it = this.itmax;
+			meinMain.ConvertToDouble(this.nbiterat.Text, ref it);
+			this.itmax = (int)it;
+			meinMain.ConvertToDouble(this.tolzero.Text, ref this.tola);
+			meinMain.ConvertToDouble(this.tolfunc.Text, ref this.tolf);
 
 			//Groesste Ungleich-Null-Potenz Bestimmen
 			while (this.rkoefz[mufk] == 0 && mufk > 0) 
 				this.mufk--;
 
-			// Writing the trimmed degree back fires ValueChanged, which resizes the grid and
-			// zeroes the top row again.
+			// Writing the trimmed degree back fires ValueChanged, which resizes the grid.
 			this.degreem.Value = this.mufk;
 
 			while (this.rkoefn[nufk] == 0 && nufk > 0) 

@@ -477,6 +477,7 @@ namespace VELVARIX7CSharp
 
         public void DFUFK_OK()
         {
+            if (dfufk.outList.Count > 0) fanalogfilter.copyList2AnalogFilterForm(dfufk.outList);
         }
         // Prozedur ZPR-Regresssion
 

@@ -27,7 +27,7 @@ namespace fuzzy
     Graphics gPB5;
     Graphics gPB6;
     FormFuzSetEdit frm2;
-    VELVARIX7CSharp.FormMain meinMain;
+    internal VELVARIX7CSharp.FormMain meinMain;
 
     /// <summary>
     /// Index 0 is the name of input 1, index 1 the name of input 2, and index 2 the name of the
@@ -1290,9 +1290,8 @@ namespace fuzzy
             rule[0, r] = a;
             rule[1, r] = b;
             rule[2, r] = o;
-            // The weight is stored as whole percent. Example: 0.755 becomes 75 because of the
-            // truncating cast.
-            rule[3, r] = (int)(gxin * 100);
+            // The weight is stored as whole percent, rounded. Example: 0.29 becomes 29.
+            rule[3, r] = (int)Math.Round(gxin * 100);
 
             // Set numbers outside 1..count would index past the name lines here and throw.
             string in1Rul1 = richTextBox1.Lines[a - 1];
@@ -1349,7 +1348,7 @@ namespace fuzzy
 
             rule[0, r] = a;
             rule[2, r] = o;
-            rule[3, r] = (int)(gxin * 100);
+            rule[3, r] = (int)Math.Round(gxin * 100);
 
             string in1Rul1 = richTextBox1.Lines[a - 1];
             string Rul1Out = richTextBox3.Lines[o - 1];
@@ -2572,6 +2571,7 @@ namespace fuzzy
       // 
       // dataGridView1
       // 
+      this.dataGridView1.AllowUserToAddRows = false;
       this.dataGridView1.AllowUserToResizeColumns = false;
       this.dataGridView1.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridView1.ColumnHeadersVisible = false;
@@ -2779,6 +2779,7 @@ namespace fuzzy
       // 
       // dataGridView2
       // 
+      this.dataGridView2.AllowUserToAddRows = false;
       this.dataGridView2.ColumnHeadersHeightSizeMode = System.Windows.Forms.DataGridViewColumnHeadersHeightSizeMode.AutoSize;
       this.dataGridView2.Location = new System.Drawing.Point(29, 20);
       this.dataGridView2.Name = "dataGridView2";

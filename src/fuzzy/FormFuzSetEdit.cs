@@ -89,12 +89,21 @@ namespace fuzzy
     {
       int i = listBox1.SelectedIndex;
       int v = variable();
+      // a, d, b, c (c = b for a triangle). ConvertToDouble leaves a non-number NaN after its
+      // message, and OK then changes nothing.
+      TextBox[] box = { textBox1, textBox2, textBox3, radioButton1.Checked ? textBox3 : textBox7 };
+      double[] x = { double.NaN, double.NaN, double.NaN, double.NaN };
+      for(int k = 0; k < (v == 2 ? 1 : 4); k++)
+      {
+        editor.meinMain.ConvertToDouble(box[k].Text, ref x[k]);
+        if(double.IsNaN(x[k])) return;
+      }
       editor.inOutnames[0, v] = textBox5.Text;
       if(v == 2)
       {
         editor.Outnames[0, i] = textBox4.Text;
         editor.Outnames[1, i] = textBox6.Text;
-        editor.setout[i] = Convert.ToDouble(textBox1.Text);
+        editor.setout[i] = x[0];
       }
       else
       {
@@ -102,10 +111,10 @@ namespace fuzzy
         n[0, i] = textBox4.Text;
         n[1, i] = textBox6.Text;
         editor.Typ[v, i] = radioButton1.Checked ? 1 : 0;
-        editor.Seta[v, i] = Convert.ToDouble(textBox1.Text);
-        editor.Setd[v, i] = Convert.ToDouble(textBox2.Text);
-        editor.Setb[v, i] = Convert.ToDouble(textBox3.Text);
-        editor.Setc[v, i] = radioButton1.Checked ? editor.Setb[v, i] : Convert.ToDouble(textBox7.Text);
+        editor.Seta[v, i] = x[0];
+        editor.Setd[v, i] = x[1];
+        editor.Setb[v, i] = x[2];
+        editor.Setc[v, i] = x[3];
       }
       editor.buttonSave_Click(sender, null);
       editor.buttonDrawArray_Click(sender, null);
@@ -254,7 +263,7 @@ namespace fuzzy
       // radioButton2
       // 
       this.radioButton2.AutoSize = true;
-      this.radioButton2.Location = new System.Drawing.Point(100, 200);
+      this.radioButton2.Location = new System.Drawing.Point(130, 200);
       this.radioButton2.Name = "radioButton2";
       this.radioButton2.TabIndex = 10;
       this.radioButton2.Text = "Trapezoid";
