@@ -306,6 +306,9 @@ namespace VELVARIX7CSharp
             pt1.deutsch();
             nichol.deutsch();
             frmPID.deutsch();
+            frmTransferLine.deutsch();
+            frmBatCap.deutsch();
+            frmDataLog.deutsch();
             dfufk.deutsch();
             frmLO.deutsch();
             frmZpr.deutsch();
