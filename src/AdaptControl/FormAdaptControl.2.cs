@@ -267,6 +267,7 @@ namespace AdaptControl
         private void FormStudControl_Load(object sender, EventArgs e)
         {
 			rbPcon_CheckedChanged(sender,e);
+            pq2DataGrid();
             // Each tab is selected once, with DoEvents, so its controls are created before the
             // first tab is shown again.
             Tabs.SelectedIndex = 4;
@@ -280,7 +281,6 @@ namespace AdaptControl
 			numericUpDown4.Value = 2;
 			if(Dmgrad == 2) but2PT1toFZ_Click(sender,e);
 			readpv_valuesfromconrdes();
-            pq2DataGrid();
 			rBAdvanced_CheckedChanged(null,null);
 
         }

@@ -75,7 +75,7 @@ namespace ChartTool
                 panel.Controls.Add(btn[i]);
             }
             panel.Dock = DockStyle.Top;
-            panel.Height = 26;
+            panel.AutoSize = true;
             panel.WrapContents = false;
             panel.Visible = false;
             Controls.Add(panel);
@@ -304,6 +304,15 @@ namespace ChartTool
         }
         double DX(int px) { double v = vx0 + (px - pr.Left) * (vx1 - vx0) / pr.Width; return logOn ? Math.Pow(10, v) : v; }
         double DY(int py) { return vy0 + (pr.Bottom - py) * (vy1 - vy0) / pr.Height; }
+
+        /// <summary>Scales the minimum size with the form, as the .NET Framework does and Mono does not.</summary>
+        protected override void ScaleControl(SizeF factor, BoundsSpecified specified)
+        {
+            Size min = MinimumSize;
+            MinimumSize = Size.Empty;
+            base.ScaleControl(factor, specified);
+            MinimumSize = (specified & BoundsSpecified.Size) == 0 ? min : new Size((int)Math.Round(min.Width * factor.Width), (int)Math.Round(min.Height * factor.Height));
+        }
 
         protected override void OnPaint(PaintEventArgs e)
         {

@@ -80,22 +80,48 @@ namespace Schwarze
             return (tau(x, 0.9) - tau(x, 0.1)) / (tau(x, 0.5) - tau(x, 0.1));
         }
 
+        /// <summary>
+        /// x = T2/T1, T1 and Tz of K·e^(−s·Tz)/((1+s·T1)(1+s·x·T1)) through t10, t50, t90, null where
+        /// none fits; a ratio within the rounding e of the times below ratio(1) gives x = 1.
+        /// </summary>
+        private static double[] fit(double t10, double t50, double t90, double e)
+        {
+            // (t90 − t10)/(t50 − t10) = ratio(x) gibt x (Bisektion),
+            // T1 = (t90 − t10)/(tau90(x) − tau10(x)), T2 = x·T1, Tz = t10 − T1·tau10(x)
+            double r = (t90 - t10) / (t50 - t10), lo = 0, hi = 1;
+            if (r < ratio(1) && r + 2 * e * (1 + r) / (t50 - t10) >= ratio(1)) r = ratio(1);
+            if (t50 <= t10 || !(r <= ratio(0) && r >= ratio(1))) return null;
+            for (int i = 0; i < 50; i++)
+                if (ratio((lo + hi) / 2) > r) lo = (lo + hi) / 2; else hi = (lo + hi) / 2;
+            double x = (lo + hi) / 2, T1 = (t90 - t10) / (tau(x, 0.9) - tau(x, 0.1));
+            return new double[] { x, T1, t10 - T1 * tau(x, 0.1) };
+        }
+
+        /// <summary>Half a unit of the last digit entered in box: the rounding of its time.</summary>
+        private static double rounding(TextBox box)
+        {
+            string s = box.Text.Trim();
+            int i = s.LastIndexOfAny(new[] { '.', ',' });
+            return 0.5 * Math.Pow(10, i < 0 ? 0 : i + 1 - s.Length);
+        }
+
         private void buttonCalc_Click(object sender, EventArgs e)
         {
             double[] v = smallTools.calcbox.read(meinMain, textBoxT10, textBoxT50, textBoxT90);
             if (v == null) return;
             double t10 = v[0], t50 = v[1], t90 = v[2];
-            // K·e^(−s·Tz)/((1+s·T1)(1+s·x·T1)): (t90 − t10)/(t50 − t10) = ratio(x) gibt x (Bisektion),
-            // T1 = (t90 − t10)/(tau90(x) − tau10(x)), T2 = x·T1, Tz = t10 − T1·tau10(x)
-            double r = (t90 - t10) / (t50 - t10), lo = 0, hi = 1;
-            if (t50 <= t10 || !(r <= ratio(0) && r >= ratio(1))) { MessageBox.Show(noFit); return; }
-            for (int i = 0; i < 50; i++)
-                if (ratio((lo + hi) / 2) > r) lo = (lo + hi) / 2; else hi = (lo + hi) / 2;
-            double x = (lo + hi) / 2, T1 = (t90 - t10) / (tau(x, 0.9) - tau(x, 0.1)), Tz = t10 - T1 * tau(x, 0.1);
-            if (Tz < 0) { MessageBox.Show(noFit); return; }
-            textBox4.Text = T1.ToString("g5");
-            textBox5.Text = (x * T1).ToString("g5");
-            textBox7.Text = Tz.ToString("g5");
+            double r = Math.Max(rounding(textBoxT10), Math.Max(rounding(textBoxT50), rounding(textBoxT90)));
+            double[] f = fit(t10, t50, t90, r);
+            // Tz < 0 only by the rounding of the times (some times within ±r give Tz ≥ 0): Tz = 0
+            for (int c = 0; f != null && f[2] < 0 && c < 8; c++)
+            {
+                double[] g = fit(t10 + r * (c % 2 * 2 - 1), t50 + r * (c / 2 % 2 * 2 - 1), t90 + r * (c / 4 * 2 - 1), 0);
+                if (g != null && g[2] >= 0) f[2] = 0;
+            }
+            if (f == null || f[2] < 0) { MessageBox.Show(noFit); return; }
+            textBox4.Text = f[1].ToString("g5");
+            textBox5.Text = (f[0] * f[1]).ToString("g5");
+            textBox7.Text = f[2].ToString("g5");
         }
 
         protected void buttonOK_Click(object sender, EventArgs e)

@@ -80,6 +80,17 @@ namespace VELVARIX7CSharp.Tests
             TestMain.Click(m, "adaptiveAdvancedControllerToolStripMenuItem_Click");
             var grid = (DataGridView)TestMain.Get(m.frmadaptcon, "dataGridViewControllerPar");
             Assert.Equal(m.fcontrdes.q0p.ToString("g8"), grid.Rows[0].Cells[0].Value);   // P controller, the first choice
+            Assert.Equal(1, grid.RowCount);
+            // a new design handed over (OK) while the window is open: the grid follows, Enter p-q keeps it
+            var fc = m.fcontrdes;
+            double old = fc.q0p;
+            fc.edk.Text = "4";
+            fc.design_Click(null, null);
+            fc.OKBtn_Click(null, null);
+            Assert.NotEqual(old, fc.q0p);
+            Assert.Equal(fc.q0p.ToString("g8"), grid.Rows[0].Cells[0].Value);
+            TestMain.Click(m.frmadaptcon, "buttonPQenter_Click");
+            Assert.Equal(fc.q0p, m.frmadaptcon.q0p, 6);
             m.frmadaptcon.Hide();
         }
 

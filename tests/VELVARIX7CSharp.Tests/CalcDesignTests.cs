@@ -85,5 +85,21 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal(T2, Num(s, "textBox5"), 3);
             Assert.Equal(Tz, Num(s, "textBox7"), 3);
         }
+
+        [Fact]
+        public void SchwarzeTakesRoundedTimesWithoutDeadTime()
+        {
+            TestMain.Click(M, "schwarze2PT1IdentificationToolStripMenuItem_Click");
+            object s = TestMain.Get(M, "schwarze");
+            // t10, t50, t90 to 6 decimals of T1 = 4, T2 = 1 and of T1 = T2 = 2, both with Tz = 0
+            foreach (var c in new[] { new[] { "1.112669", "3.867966", "10.360647", "4", "1" }, new[] { "1.063623", "3.356694", "7.77944", "2", "2" } })
+            {
+                Box(s, "textBoxT10").Text = c[0]; Box(s, "textBoxT50").Text = c[1]; Box(s, "textBoxT90").Text = c[2];
+                Assert.Empty(TestMain.Dismissing(() => Calc(s)));
+                Assert.Equal(double.Parse(c[3]), Num(s, "textBox4"), 3);
+                Assert.Equal(double.Parse(c[4]), Num(s, "textBox5"), 3);
+                Assert.Equal("0", Box(s, "textBox7").Text);
+            }
+        }
     }
 }
