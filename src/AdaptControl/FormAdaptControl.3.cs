@@ -156,10 +156,10 @@ namespace AdaptControl
             // Assigning the NumericUpDown throws if the order lies outside its Minimum and
             // Maximum.
             numericUpDown4.Value = mgradIdent;
-            // Only DB(V), DB(V+1) and OR take the model order, as in ProfAlgorithm; the grid then
-            // shows the design just read.
+            // Only DB(V), DB(V+1) and OR take the model order, as in ProfAlgorithm; once the window
+            // has been loaded (Load fills the grid itself), the grid shows the design just read.
             if (Ncon >= 6 && Ncon <= 8) mgradCon = mgradIdent;
-            pq2DataGrid();
+            if (Created) pq2DataGrid();
         }
 
         private void buttonRUN_Click(object sender, EventArgs e)

@@ -95,6 +95,22 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
+        public void DesignOkBeforeTheWindowWasOpened_OpeningShowsThatDesign()
+        {
+            var m = new FormMain();
+            TestMain.Click(m, "designofToolStripMenuItem_Click");
+            var fc = m.fcontrdes;
+            fc.edk.Text = "2";
+            fc.design_Click(null, null);
+            fc.OKBtn_Click(null, null);
+            Assert.False(fc.Visible);
+            TestMain.Click(m, "adaptiveAdvancedControllerToolStripMenuItem_Click");
+            var grid = (DataGridView)TestMain.Get(m.frmadaptcon, "dataGridViewControllerPar");
+            Assert.Equal(fc.q0p.ToString("g8"), grid.Rows[0].Cells[0].Value);
+            m.frmadaptcon.Hide();
+        }
+
+        [Fact]
         public void Run_StepResponseWithEachController_StopZeroesOutput()
         {
             Ac.q0p = 0.3;
