@@ -453,7 +453,7 @@ namespace AdaptControl
 			// Sums periods and is divided by cntT0 elsewhere to give the mean cycle time.
 			t0avr+= (t0start-t0end);
 			dtstart = stopwatch1.ElapsedTicks;
-			// A 1 on the impulse channel, written at the start and end of each event, lets the
+			// A 1 on the impulse channel at the start and a 0 at the end of each event lets the
 			// cycle be watched on an oscilloscope.
 			if(cbDA1impulse.Checked) meinMain.DACoutput((short)nudChanImpulse.Value,1);
 			if(onRecord)
@@ -798,7 +798,7 @@ namespace AdaptControl
 				}
 			}//Ende kein RTC-Run
 			
-			if(cbDA1impulse.Checked) meinMain.DACoutput((short)nudChanImpulse.Value,1);
+			if(cbDA1impulse.Checked) meinMain.DACoutput((short)nudChanImpulse.Value,0);
 
 			dtend = stopwatch1.ElapsedTicks;
 			dt = dtend - dtstart;
