@@ -10,7 +10,7 @@ namespace CraneModelMirevio
 
         VELVARIX7CSharp.FormMain meinMain;
         double cpendt0 = 0.001;
-        double cPendxrmin, cPendxrmax;
+        double cPendxrmin = -5.0, cPendxrmax = 5.0;
         double cxda, cxda1;
         double PendelVSoll;
         double cxdm, cxdm1;
@@ -314,8 +314,11 @@ namespace CraneModelMirevio
                             PendPosPT1old = 0.0;
                             xdPendPosold = 0.0;
                             PendVSoll = 0.0;
-                            rbStanding.Checked = true;
-                            rbAutoscillation.Checked = false;
+                            BeginInvoke((MethodInvoker)delegate
+                            {
+                                rbStanding.Checked = true;
+                                rbAutoscillation.Checked = false;
+                            });
                         }
 
                     }
@@ -365,7 +368,7 @@ namespace CraneModelMirevio
                         wagpossoll = TrackBarWert;
                     else
                         wagpossoll = 0.0;
-                    wapo = wagpossoll - wagposist;
+                    wapo = wagpossoll;
                     coutputx(wapo);
                 }
 
