@@ -15,7 +15,7 @@ namespace CraneModelMirevio
         private readonly MicroTimer _microTimer;
         private FormMain meinMain;
 
-        double cPendxrmin, cPendxrmax;
+        double cPendxrmin = -10.0, cPendxrmax = +10.0;
         double cpendt0 = 0.001;
         double cxda, cxda1, PendelVSoll;
         double cxdm, cxdm1, DeltAlpha, wagposist, wagpossoll;
@@ -245,7 +245,7 @@ namespace CraneModelMirevio
 				        }
     				
 				        else if((Math.Abs(cxinV - Pend12Uhr) < 0.1) && (cbAutomaticalStandUp.Checked==true))
-					        {rbStanding.Checked = true;}
+					        {BeginInvoke((MethodInvoker)(() => rbStanding.Checked = true));}
 				        	else 
 					        {
 						        cxda = (0.0-wagposist);
