@@ -146,7 +146,7 @@ namespace DAQmx_Basics
               //Zähler für die Pendel Position
               Task_Pendel = new NationalInstruments.DAQmx.Task();
               if (rB6024.Checked) Task_Pendel.CIChannels.CreateCountEdgesChannel(actdev + "/ctr1", "", actController, 0, ciCountEdgesCtrDirectionController);
-              if (rB6221.Checked) Task_Pendel.CIChannels.CreateAngularEncoderChannel(actdev + "/ctr1", "", ciEncoderDecodingTypeController, zIndexEnable, zIndexValue, CIEncZInPhaController, 1024, 0, CIAngularEncoderUnits.Degrees);
+              if (rB6221.Checked) Task_Pendel.CIChannels.CreateAngularEncoderChannel(actdev + "/ctr1", "", ciEncoderDecodingTypeController, zIndexEnable, zIndexValue, CIEncZInPhaController, 1024, 0, CIAngularEncoderUnits.Ticks);
               Task_Pendel.Start();
               countsinglechannel_Pendel = new NationalInstruments.DAQmx.CounterReader(Task_Pendel.Stream);
 
@@ -211,7 +211,7 @@ namespace DAQmx_Basics
             writer.WriteSingleSample(false, dAO);
 
 
-            if (Task_Wagen != null)
+            if (countsinglechannel_Wagen != null)
                 WagenPosition = (short)countsinglechannel_Wagen.ReadSingleSampleInt32();
             //Wagen Geschwindigkeit bestimmen, Potivorspannung
             double WagenVelocity;
@@ -225,7 +225,7 @@ namespace DAQmx_Basics
             tBWagenVolt.Text ="   "+ WagenVolt.ToString("f3") +"   V";
             labPosCnt.Text = WagenPosition.ToString();
 
-            if (Task_Pendel != null)
+            if (countsinglechannel_Pendel != null)
             {
                 // On the silver cart the pendulum count is negated before the wrap, so its angle
                 // runs the same way as on the black cart.
@@ -298,7 +298,7 @@ namespace DAQmx_Basics
                     val = dAI[0];
                 else
                 {
-             if (Task_Wagen != null)
+             if (countsinglechannel_Wagen != null)
                  WagenPosition = (short)countsinglechannel_Wagen.ReadSingleSampleInt32();
             //Wagen Geschwindigkeit bestimmen, Potivorspannung
             double WagenVelocity;
@@ -321,7 +321,7 @@ namespace DAQmx_Basics
              
 
 
-                if (Task_Pendel != null)
+                if (countsinglechannel_Pendel != null)
                 {
                     if (rBCartSilver.Checked)
                         PendelPosition = -(short)countsinglechannel_Pendel.ReadSingleSampleInt32();
@@ -445,6 +445,11 @@ namespace DAQmx_Basics
                 }
             }
             catch {
+                if (initOK == false)
+                {
+                    if (taskAI != null) taskAI.Dispose();
+                    if (taskAO != null) taskAO.Dispose();
+                }
                 MessageBox.Show(NoInit);
             }
         }
