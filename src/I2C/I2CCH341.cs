@@ -135,7 +135,7 @@ namespace I2C
                 long ret = CH341OpenDevice(0);
                 // The open result is compared against 0xFFFFFFFF; any other value counts as
                 // success.
-                if (ret != 0xFFFFFFFF)
+                if ((uint)ret != 0xFFFFFFFF)
                 {
                     label5NOK.Text = "Chip open with" + ret.ToString("X16");
                     initOK = true;
@@ -471,9 +471,14 @@ namespace I2C
         private void but99Volt_Click(object sender, System.EventArgs e)
         {
             // Setting Value outside Minimum..Maximum throws ArgumentOutOfRangeException, so
-            // negative presets fail while a 0-based range is active.
-            numAO0.Value = (decimal)9.9;
-            numAO1.Value = (decimal)9.9;
+            // presets are limited to the control's current range.
+            numAO0.Value = ClampToRange(numAO0, (decimal)9.9);
+            numAO1.Value = ClampToRange(numAO1, (decimal)9.9);
+        }
+
+        private static decimal ClampToRange(NumericUpDown n, decimal v)
+        {
+            return Math.Max(n.Minimum, Math.Min(n.Maximum, v));
         }
 
         private void but0Volt_Click(object sender, System.EventArgs e)
@@ -485,8 +490,8 @@ namespace I2C
 
         private void butneg99V_Click(object sender, System.EventArgs e)
         {
-            numAO0.Value = (decimal)-9.9;
-            numAO1.Value = (decimal)-9.9;
+            numAO0.Value = ClampToRange(numAO0, (decimal)-9.9);
+            numAO1.Value = ClampToRange(numAO1, (decimal)-9.9);
 
         }
 
@@ -499,14 +504,14 @@ namespace I2C
 
         private void but10V_Click(object sender, System.EventArgs e)
         {
-            numAO0.Value = (decimal)10.0;
-            numAO1.Value = (decimal)10.0;
+            numAO0.Value = ClampToRange(numAO0, (decimal)10.0);
+            numAO1.Value = ClampToRange(numAO1, (decimal)10.0);
         }
 
         private void butM10V_Click(object sender, System.EventArgs e)
         {
-            numAO0.Value = (decimal)-10.0;
-            numAO1.Value = (decimal)-10.0;
+            numAO0.Value = ClampToRange(numAO0, (decimal)-10.0);
+            numAO1.Value = ClampToRange(numAO1, (decimal)-10.0);
         }
 
         private void numAO0_ValueChanged(object sender, System.EventArgs e)
