@@ -116,18 +116,17 @@ namespace VELVARIX7CSharp
         }
         private void degreen_ValueChanged(object sender, EventArgs e)
         {
-            if (dataGridView1.RowCount < degreen.Value + 1)
+            while (dataGridView1.RowCount < degreen.Value + 1)
             {
-                // Adds one row at index = new degree, so the grid holds rows 0..degree. This
-                // handler assumes the value changes by exactly 1 per event.
-                dataGridView1.Rows.Insert((int)degreen.Value, 1);
-                dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0].Value = coeff + " " + degreen.Value.ToString();
+                // Adds rows at the end until the grid holds rows 0..degree. The value may change
+                // by more than 1 per event.
+                dataGridView1.Rows.Insert(dataGridView1.RowCount, 1);
+                dataGridView1.Rows[dataGridView1.RowCount - 1].Cells[0].Value = coeff + " " + (dataGridView1.RowCount - 1).ToString();
             }
-            else
+            while (dataGridView1.RowCount > degreen.Value + 1)
             {
-                // Removes the last row when the degree drops. Row index degree+1 is the row just
-                // past the new degree, and the grid always has degree+1 rows.
-                dataGridView1.Rows.Remove(dataGridView1.Rows[(int)degreen.Value + 1]);
+                // Removes the last row until the grid holds degree+1 rows again.
+                dataGridView1.Rows.RemoveAt(dataGridView1.RowCount - 1);
             }
 
             Dmgrad = (int)degreen.Value;
@@ -190,8 +189,8 @@ namespace VELVARIX7CSharp
             for (j = 1; j <= Dmgrad ; j++)
             {
 
-                meinMain.ConvertToDouble(dataGridView1.Rows[j].Cells[1].Value.ToString(),ref coeffarray[j]);
-                meinMain.ConvertToDouble(dataGridView1.Rows[j].Cells[2].Value.ToString(),ref coeffarray[j + Dmgrad + 1]);
+                meinMain.ConvertToDouble(dataGridView1.Rows[j].Cells[1].Value?.ToString() ?? "0",ref coeffarray[j]);
+                meinMain.ConvertToDouble(dataGridView1.Rows[j].Cells[2].Value?.ToString() ?? "0",ref coeffarray[j + Dmgrad + 1]);
             }
 
             a = Dw_start;
@@ -725,8 +724,8 @@ namespace VELVARIX7CSharp
 
             for (int i = 1; i <= noRows; i++)
             {
-                coefffColumn2 = coefffColumn2 + " " + dataGridView1.Rows[i].Cells[2].Value.ToString();
-                CoefffColumn3 = CoefffColumn3 + " " + dataGridView1.Rows[i].Cells[1].Value.ToString();
+                coefffColumn2 = coefffColumn2 + " " + (dataGridView1.Rows[i].Cells[2].Value?.ToString() ?? "0");
+                CoefffColumn3 = CoefffColumn3 + " " + (dataGridView1.Rows[i].Cells[1].Value?.ToString() ?? "0");
 
             }
             CoefffColumn3 = CoefffColumn3 + " " + Etz.Text.ToString(); 
@@ -751,9 +750,9 @@ namespace VELVARIX7CSharp
             for (int i = 1; i <= Dmgrad; i++)
             {
                 meinMain.ConvertToDouble(
-                    dataGridView1.Rows[i].Cells[1].Value.ToString(), ref DF1[i]);
+                    dataGridView1.Rows[i].Cells[1].Value?.ToString() ?? "0", ref DF1[i]);
                 meinMain.ConvertToDouble(
-                    dataGridView1.Rows[i].Cells[2].Value.ToString(), ref DF2[i]);
+                    dataGridView1.Rows[i].Cells[2].Value?.ToString() ?? "0", ref DF2[i]);
             }
             meinMain.ConvertToDouble(
                     dataGridView1.Rows[0].Cells[2].Value.ToString(), ref DF2[0]);
