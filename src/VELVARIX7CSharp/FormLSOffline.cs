@@ -1377,10 +1377,12 @@ namespace VELVARIX7CSharp
             string ma2 = "";
 
 
-            // Only a message is shown here. The method goes on without returning, even with fewer
-            // than two curves.
+            // With fewer than two curves a message is shown and the method returns.
             if (chart2D1.Counter < 2)
+            {
                 MessageBox.Show(Ineed2Curves);
+                return;
+            }
 
 
 			mprozls = System.Convert.ToInt32(SpEddegree.Value); 
