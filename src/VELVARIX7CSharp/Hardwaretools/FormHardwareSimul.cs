@@ -680,8 +680,8 @@ namespace VELVARIX7CSharp.Hardwaretools
             meinMain.ConvertToDouble(dataGridView1.Rows[0].Cells[1].Value.ToString(), ref DF2[0]);
             for (int a = 1; a <= degreen.Value; a++)
             {
-                meinMain.ConvertToDouble(dataGridView1.Rows[a].Cells[0].Value.ToString(), ref DF1[a]);
-                meinMain.ConvertToDouble(dataGridView1.Rows[a].Cells[1].Value.ToString(), ref DF2[a]);
+                meinMain.ConvertToDouble(dataGridView1.Rows[a].Cells[0].Value?.ToString() ?? "0", ref DF1[a]);
+                meinMain.ConvertToDouble(dataGridView1.Rows[a].Cells[1].Value?.ToString() ?? "0", ref DF2[a]);
             }
             butWriteToProcess.Visible = false;
         }
@@ -1968,6 +1968,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             // 
             this.degreen.Location = new Point(12, 33);
             this.degreen.Margin = new Padding(6);
+            this.degreen.Maximum = maxgrad - 2;
             this.degreen.Name = "degreen";
             this.degreen.Size = new Size(84, 31);
             this.degreen.TabIndex = 14;
