@@ -173,11 +173,12 @@ namespace VELVARIX7CSharp.Hardwaretools
 
         private void numericUpDown1_ValueChanged(object sender, EventArgs e)
         {
-            // The timer is stopped before its interval is changed and then restarted with the new
-            // value.
+            // The timer is stopped before its interval is changed and, if sampling is active,
+            // restarted with the new value.
             _microTimer.Stop();
             _microTimer.Interval = (long)(numericUpDown1.Value * 1000);
-            _microTimer.Start();
+            if (timerDisplay.Enabled)
+                _microTimer.Start();
             t0rtc = (double)(double)numericUpDown1.Value * 0.001;       
         }
 
