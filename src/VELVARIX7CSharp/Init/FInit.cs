@@ -14,13 +14,13 @@ namespace VELVARIX7CSharp.Init
 		{
 			InitializeComponent();
          // Both file names are relative to the working directory. The first line becomes the
-         // source path, and the whole rest of the file becomes the destination path, including any
-         // trailing newline.
+         // source path, and the whole rest of the file becomes the destination path, without any
+         // trailing line breaks.
          if (System.IO.File.Exists("initpath.txt"))
          {
             System.IO.StreamReader sr=new System.IO.StreamReader("initpath.txt");
             tBSource.Text = sr.ReadLine();
-            tBDest.Text = sr.ReadToEnd();
+            tBDest.Text = sr.ReadToEnd().TrimEnd('\r', '\n');
          }
 		}
 
