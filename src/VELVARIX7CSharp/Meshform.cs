@@ -355,13 +355,14 @@ public Meshform(TFAnalogfilter m)
 	}
 
 /// <summary>
-/// Both eye controls use this handler. It redraws only the frame, and the mesh must be plotted
-/// again.
+/// Both eye controls use this handler. It redraws only the frame, and the mesh must be calculated
+/// and plotted again.
 /// </summary>
 private void vert_eye_ValueChanged(object sender, System.EventArgs e)
 	{
 		initKK();
 		koordinatenkreuz();
+		BtnPlot.Enabled = false;
 	}
 
 private void button1_Click(object sender, System.EventArgs e)
