@@ -101,10 +101,10 @@ namespace VELVARIX7CSharp.RealTimeController
         {
             // When the position loop is switched off, the PI history is cleared so that
             // re-enabling it does not jump from an old integral.
+            AD0old = AD0;
             if (!cBKranPosReglerOn.Checked)
             {
                 Yout = 0.0;
-                AD0old = 0.0;
                 Bl12inold = 0.0;
                 Bl12old = 0.0;
             }
