@@ -17,6 +17,7 @@ namespace MicroLibrary
 
         private long interval = 1000;
         private volatile int generation;
+        private Thread thread;
 
         /// <summary>Period in microseconds.</summary>
         public long Interval
@@ -31,6 +32,7 @@ namespace MicroLibrary
             Thread t = new Thread(() => Run(gen));
             t.IsBackground = true;
             t.Priority = ThreadPriority.Highest;
+            thread = t;
             t.Start();
         }
 
@@ -38,6 +40,14 @@ namespace MicroLibrary
         public void Stop()
         {
             Interlocked.Increment(ref generation);
+        }
+
+        /// <summary>Stops the timer and waits until a handler that is running has returned.</summary>
+        public void StopAndWait()
+        {
+            Stop();
+            Thread t = thread;
+            if (t != null && t != Thread.CurrentThread) t.Join();
         }
 
         private void Run(int gen)
