@@ -582,12 +582,17 @@ namespace VELVARIX7CSharp
 
             this.toolStripProgressBar1.Visible = true;
             this.toolStripProgressBar1.Maximum = w_zahl;
+            this.toolStrip1.Enabled = false;
+            this.nr.Enabled = false;
+            this.nc.Enabled = false;
+            this.pr.Enabled = false;
+            this.pc.Enabled = false;
 
             for (y = 0; y <= w_zahl - 1; y++)
             {
                 this.toolStripProgressBar1.Value = y;
-                // DoEvents lets the progress bar repaint during long runs, but it also lets the
-                // user trigger other handlers while the loop is running.
+                // DoEvents lets the progress bar repaint during long runs; the toolbar and count
+                // controls stay disabled while the loop is running.
                 Application.DoEvents();
                 j = 0;
                 phi = 0.0;
@@ -708,6 +713,11 @@ namespace VELVARIX7CSharp
             this.Memo2.Visible = true;
             this.Memo3.Visible = true;
             this.toolStripProgressBar1.Visible = false;
+            this.toolStrip1.Enabled = true;
+            this.nr.Enabled = true;
+            this.nc.Enabled = true;
+            this.pr.Enabled = true;
+            this.pc.Enabled = true;
             bottomtitle = "<-- " + radianfrequencyw + "-->";
         }
 
@@ -751,10 +761,10 @@ namespace VELVARIX7CSharp
         {
             DataGridViewRowCollection mDGRC = StringGrid1.Rows;
 
-            // The spinner changes by one per event, so one row is inserted or removed per call.
+            // Rows are inserted or removed one at a time until the row count matches the spinner.
             // Rows are named by prefix and index, and the removal finds the row whose name carries
             // the highest index.
-            if (FAaktnr < nr.Value)
+            while (nr_col_index < nr.Value)
             {
                 DataGridViewRow NewRow;
                 NewRow = new DataGridViewRow();
@@ -763,7 +773,7 @@ namespace VELVARIX7CSharp
                 this.StringGrid1.Rows.Insert(nr_col_index, NewRow);
                 nr_col_index++;
             }
-            if (FAaktnr > nr.Value)
+            while (nr_col_index > nr.Value)
             {
                 if (nr.Value >= 0)
                 {
@@ -779,8 +789,8 @@ namespace VELVARIX7CSharp
                     }
                 }
             }
-            // The count comes from the row index, not from the spinner, so both stay in step only
-            // while each change is a single step.
+            // The count comes from the row index, which the loops above keep in step with the
+            // spinner.
             FAaktnr = nr_col_index;
             FAwriteheadlines();
             // Sorting by the name column keeps the four groups in the order calcbode and the file
@@ -792,7 +802,7 @@ namespace VELVARIX7CSharp
         {
             DataGridViewRowCollection mDGRC = StringGrid1.Rows;
 
-            if (FAaktnc < nc.Value)
+            while (nc_col_index < nc.Value)
             {
                 DataGridViewRow NewRow;
                 NewRow = new DataGridViewRow();
@@ -801,7 +811,7 @@ namespace VELVARIX7CSharp
                 this.StringGrid1.Rows.Insert(nc_col_index, NewRow);
                 nc_col_index++;
             }
-            if (FAaktnc > nc.Value)
+            while (nc_col_index > nc.Value)
             {
                 if (nc.Value >= 0)
                 {
@@ -826,7 +836,7 @@ namespace VELVARIX7CSharp
         {
             DataGridViewRowCollection mDGRC = StringGrid1.Rows;
 
-            if (FAaktpr < pr.Value)
+            while (pr_col_index < pr.Value)
             {
                 DataGridViewRow NewRow;
                 NewRow = new DataGridViewRow();
@@ -835,7 +845,7 @@ namespace VELVARIX7CSharp
                 this.StringGrid1.Rows.Insert(pr_col_index, NewRow);
                 pr_col_index++;
             }
-            if (FAaktpr > pr.Value)
+            while (pr_col_index > pr.Value)
             {
                 if (pr.Value >= 0)
                 {
@@ -861,7 +871,7 @@ namespace VELVARIX7CSharp
         {
             DataGridViewRowCollection mDGRC = StringGrid1.Rows;
 
-            if (FAaktpc < pc.Value)
+            while (pc_col_index < pc.Value)
             {
                 DataGridViewRow NewRow;
                 NewRow = new DataGridViewRow();
@@ -870,7 +880,7 @@ namespace VELVARIX7CSharp
                 this.StringGrid1.Rows.Insert(pc_col_index, NewRow);
                 pc_col_index++;
             }
-            if (FAaktpc > pc.Value)
+            while (pc_col_index > pc.Value)
             {
                 if (pc.Value >= 0)
                 {
