@@ -236,7 +236,7 @@ namespace ZPR
                 // in four stages. The first point at or above _wo gives toff. The peak is taken
                 // when the value stops changing after a rise. The first point at or above _wo on
                 // the way down gives ton. The dip is taken the same way. Before the comparison
-                // with _wo, offset values in the data are not subtracted.
+                // with _wo, the offset is subtracted from the data values.
                 _wo = xa - ysu;
 
                 int uMax = MemoString.Length;
@@ -250,7 +250,7 @@ namespace ZPR
                 {
                     meinMain.datatools.StrTo2Float(MemoString[index], ref P1, ref P2, ' ');
                     index = index + 1;
-                } while ((index < uMax) && (P2 < _wo));
+                } while ((index < uMax) && (P2 - ysu < _wo));
                 Edtoff.Text = P1.ToString();
                 xold = P2;
                 // This extra increment skips one sample after toff. If there is no data left after
@@ -273,7 +273,7 @@ namespace ZPR
                     {
                         meinMain.datatools.StrTo2Float(MemoString[index], ref P1, ref P2, ' ');
                         index = index + 1;
-                    } while ((index < uMax) && (P2 > _wo));
+                    } while ((index < uMax) && (P2 - ysu > _wo));
                 }
                 Edton.Text = P1.ToString();
                 xold = P2;
@@ -749,7 +749,7 @@ namespace ZPR
             // w is recomputed as the model output at the switch-off time, so that Recompute and
             // Autofind stay consistent with the identified model.
             _wo = xsa(toff);
-            Editw.Text = _wo.ToString("G6");
+            Editw.Text = (_wo + yoff).ToString("G6");
             resetchangeflag();
             if ((i == 0) && (inpcurve==true))
             {
@@ -781,8 +781,8 @@ namespace ZPR
             ton = 1E11;
             c = _t1 + _t2;
             // Doubling from T1+T2 brackets the crossing with _wo. This only ends if the final
-            // value of ks is above _wo. Otherwise the loop does not terminate.
-            while (xsa(c) < _wo)
+            // value of ks is above _wo. Otherwise the loop stops once c overflows to infinity.
+            while ((xsa(c) < _wo) && !double.IsInfinity(c))
                 c = 2 * c;
             w1 = c;
             c = _t1 + _t2;
