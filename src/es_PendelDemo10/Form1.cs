@@ -440,8 +440,9 @@ namespace es_PendelDemo10
             catch (NationalInstruments.DAQmx.DaqException ex)
             {
                 
-                // On a DAQ error some tasks may be left null. The loop guards its reads with null
-                // checks, but writesinglechannel is used without a check.
+                // On a DAQ error some tasks may be left null. writesinglechannel is cleared so that
+                // the caller does not start the control loop.
+                writesinglechannel = null;
                 MessageBox.Show(ex.Message);
             }
         }
@@ -485,6 +486,7 @@ namespace es_PendelDemo10
             if (Task_Pendel_Lang != null) Task_Pendel_Lang.Stop();
 
             startMessung();
+            if (writesinglechannel == null) return;
 
             _microTimer.Start();
 
@@ -508,12 +510,12 @@ namespace es_PendelDemo10
 
         private void btStopp_Click(object sender, EventArgs e)
         {
-            // Set the output to zero before stopping the timer, so the motor is not left at the
-            // last controller voltage.
+            // Stop the timer and wait for a running tick before setting the output to zero, so
+            // the motor is not left at the last controller voltage.
+            _microTimer.StopAndWait();
+
             ao0Value = 0;
             if (writesinglechannel != null) writesinglechannel.WriteSingleSample(true,  ao0Value);
-
-            _microTimer.Stop();
 
             Wagen_I_Out = 0;
             Wagen_I_Out_n_1 = 0;
@@ -559,13 +561,15 @@ namespace es_PendelDemo10
 
         private void Form1_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // Closing is cancelled and the form is only hidden after the loop and tasks are
-            // stopped. analogOutTask is stopped without first writing 0 V.
+            // Closing is cancelled and the form is only hidden after the loop is stopped, the
+            // output is set to 0 V and the tasks are stopped.
             e.Cancel = true;                        // Speicher aufräumen 
 
-            _microTimer.Stop();
+            _microTimer.StopAndWait();
             timer1.Enabled = false;
 
+            ao0Value = 0;
+            if (writesinglechannel != null) writesinglechannel.WriteSingleSample(true, ao0Value);
             if ((analogOutTask != null)) analogOutTask.Stop();
             if ((Task_Wagen != null)) Task_Wagen.Stop();
             if ((Task_Pendel_Kurz != null)) Task_Pendel_Kurz.Stop();
