@@ -80,6 +80,13 @@ namespace fuzzy
     public int nbin;
     public string outproc;
     double holdoutp;
+    /// <summary>
+    /// Range lines (marker and limits) of input 1, input 2 and the output as loaded. Save writes
+    /// them back.
+    /// </summary>
+    string rangeIn1 = "E\r\n 0.000E+0000  1.000E+0001  0.000E+0000";
+    string rangeIn2 = "E\r\n-1.000E+0000  1.000E+0000  0.000E+0000";
+    string rangeOut = "A\r\n-1.000E+0001  1.000E+0001  0.000E+0000";
 
     /// <summary>
     /// Index in textBox1.Lines just past the input-2 set block. Only valid when two inputs were
@@ -394,6 +401,7 @@ namespace fuzzy
         SolidBrush drawBrush = new SolidBrush(Color.Black);
 
         string chnxin11 = textBox1.Lines[13];
+        rangeIn1 = textBox1.Lines[12] + "\r\n" + textBox1.Lines[13];
         int nwin11 = Str2NString(chnxin11, ref test, separator);
         double xminin1 = 0;
         meinMain.ConvertToDouble(test[0], ref xminin1);
@@ -758,6 +766,7 @@ namespace fuzzy
           // The input-2 block has the same layout as input 1, starting at m12 (name), with the
           // range at m12+2 and the set count at m12+3.
           string chnxin1 = textBox1.Lines[m12 + 2];
+          rangeIn2 = textBox1.Lines[m12 + 1] + "\r\n" + textBox1.Lines[m12 + 2];
           int nwin1 = Str2NString(chnxin1, ref test, separator);
           double xmin = 0;
           meinMain.ConvertToDouble(test[0], ref xmin);
@@ -802,6 +811,9 @@ namespace fuzzy
           int cnwind1 = (int)cnwin1;
           nbsets[1] = cnwind1;
           dataGridView2.ColumnCount = cnwind1;
+          foreach(DataGridViewRow row2 in dataGridView2.Rows)
+            foreach(DataGridViewCell cell2 in row2.Cells)
+              cell2.Value = null;
           // The first line after the input-2 sets. Example: m12=27 and 2 sets give 27 + 4 + 8 =
           // 39.
           endOfSetsIn2 = m12 + 4 + cnwind1 * 4;
@@ -1087,6 +1099,7 @@ namespace fuzzy
         gPB6.DrawRectangle(pen2, 0, 0, panel6.Width, panel6.Height);
 
         string chnxin21 = textBox1.Lines[m22 + 2];
+        rangeOut = textBox1.Lines[m22 + 1] + "\r\n" + textBox1.Lines[m22 + 2];
         int nwin21 = Str2NString(chnxin21, ref test, separator);
         double xmin21 = 0;
         meinMain.ConvertToDouble(test[0], ref xmin21);
@@ -1615,8 +1628,8 @@ namespace fuzzy
       textBox5.Text = "[Version]\r\n6.1.5.29\r\n!\r\n!\r\n!\r\n!\r\n!\r\n!\r\n!\r\n!\r\n";
       textBox5.AppendText((nbin + 1).ToString() + "\r\n");
       textBox5.AppendText((inOutnames[0, 0]).ToString() + "\r\n");
-      // The range line is written as fixed text, not from the loaded range.
-      textBox5.AppendText("E\r\n 0.000E+0000  1.000E+0001  0.000E+0000\r\n");
+      // The range lines are written back as they were loaded.
+      textBox5.AppendText(rangeIn1 + "\r\n");
       textBox5.AppendText((nbsets[0]).ToString() + "\r\n");
       for(int i = 0; i < nbsets[0]; i++)
       {
@@ -1631,7 +1644,7 @@ namespace fuzzy
       if(nbin == 2)
       {
         textBox5.AppendText((inOutnames[0, 1]).ToString() + "\r\n");
-        textBox5.AppendText("E\r\n-1.000E+0000  1.000E+0000  0.000E+0000\r\n");
+        textBox5.AppendText(rangeIn2 + "\r\n");
         textBox5.AppendText((nbsets[1]).ToString() + "\r\n");
         for(int i = 0; i < nbsets[1]; i++)
         {
@@ -1643,7 +1656,7 @@ namespace fuzzy
       }
 
       textBox5.AppendText((inOutnames[0, 2]).ToString() + "\r\n");
-      textBox5.AppendText("A\r\n-1.000E+0001  1.000E+0001  0.000E+0000\r\n");
+      textBox5.AppendText(rangeOut + "\r\n");
       textBox5.AppendText((nbsets[2]).ToString() + "\r\n");
       for(int i = 0; i < nbsets[2]; i++)
       {
@@ -1991,7 +2004,8 @@ namespace fuzzy
           label9.Text = dataGridView1.SelectedRows.Count.ToString();
           if(dataGridView1.SelectedRows.Count == 1)
           {
-            dataGridView2.Rows[rule[0, r] - 1].Cells[rule[1, r] - 1].Value = null;
+            if(r < nbrule)
+              dataGridView2.Rows[rule[0, r] - 1].Cells[rule[1, r] - 1].Value = null;
             dataGridView1.Rows[r].Cells[0].Value = null;
             dataGridView1.Rows[r].Cells[1].Value = null;
             dataGridView1.Rows[r].Cells[2].Value = null;
