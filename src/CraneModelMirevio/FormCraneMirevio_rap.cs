@@ -142,7 +142,7 @@ namespace CraneModelMirevio
 
         private void FormCraneMirevio_rap_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _microTimer.Stop();
+            _microTimer.StopAndWait();
             crun = false;
             coutputx(0.0);
             meinMain.DACoutput(0, 0);
@@ -639,7 +639,7 @@ namespace CraneModelMirevio
 
         private void buttonClose_Click(object sender, EventArgs e)
         {
-            _microTimer.Stop();
+            _microTimer.StopAndWait();
             crun = false;
             coutputx(0.0);
             meinMain.DACoutput(0, 0);

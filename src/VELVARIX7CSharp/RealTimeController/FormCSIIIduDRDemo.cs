@@ -354,7 +354,7 @@ namespace VELVARIX7CSharp.RealTimeController
 
         private void FormDRTKranregler_FormClosing(object sender, FormClosingEventArgs e)
         {
-            _microTimer.Stop();
+            _microTimer.StopAndWait();
             outputx(0.0);
 
             // Closing only hides the form, after stopping the timer and zeroing the output, so the
@@ -379,7 +379,7 @@ namespace VELVARIX7CSharp.RealTimeController
 
         private void buttonStop_Click(object sender, EventArgs e)
         {
-            _microTimer.Stop();
+            _microTimer.StopAndWait();
             outputx(0.0);
             timer1.Enabled = false;
         }
