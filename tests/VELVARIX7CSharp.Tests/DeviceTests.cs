@@ -33,6 +33,17 @@ namespace VELVARIX7CSharp.Tests
         }
 
         [Fact]
+        public void I2CPresetsStayInsideTheChosenRange()
+        {
+            Click(main, "i2CCH341ToolStripMenuItem_Click");
+            var i2c = Field<Form>(main, "frmI2cCH341");
+            Field<RadioButton>(i2c, "rBRange05V").Checked = true;   // 0..10 V
+            Click(i2c, "butneg99V_Click");
+            Assert.Equal(0m, Field<NumericUpDown>(i2c, "numAO0").Value);
+            Field<RadioButton>(i2c, "rBRangeStand").Checked = true;
+        }
+
+        [Fact]
         public void MeilhausCardsKeepTheirOwnLoopbackAndRoundToTheNearestCount()
         {
             Click(main, "meilhausME2600ToolStripMenuItem_Click");

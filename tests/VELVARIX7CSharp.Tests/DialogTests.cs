@@ -130,7 +130,20 @@ namespace VELVARIX7CSharp.Tests
             TestMain.Click(ed, "listBox1_DoubleClick");
             Assert.Equal("neg", matrix.Rows[2].Cells[1].Value);
             Assert.Contains("\r\n3\r\n  1   1   1  1\r\n  3   1   2  0.29\r\n  3   2   1  1\r\n", File.ReadAllText(path));
+            Assert.Contains("dErr\r\nD\r\n 0.000E+0000  1.000E+0001  0.000E+0000\r\n", File.ReadAllText(path));   // its own range
             tab.SelectedIndex = 0;
+            // the second rule moves from high to mid: its old matrix cell is emptied
+            TestMain.Call(ed, "dataGridView1_CellClick", list, new DataGridViewCellEventArgs(0, 1));
+            list.Rows[1].Cells[0].Value = "mid";
+            Assert.Equal("pos", matrix.Rows[1].Cells[0].Value);
+            Assert.Null(matrix.Rows[2].Cells[0].Value);
+            // delete with the empty last row selected keeps the rules
+            int last = list.RowCount - 1;
+            TestMain.Call(ed, "dataGridView1_CellClick", list, new DataGridViewCellEventArgs(0, last));
+            list.ClearSelection();
+            list.Rows[last].Selected = true;
+            TestMain.Click(ed, "buttonDeleteRule_Click");
+            Assert.Equal("pos", matrix.Rows[1].Cells[0].Value);
             File.Delete(path);
         }
 

@@ -98,6 +98,15 @@ namespace VELVARIX7CSharp.Tests
             int zmax = (int)TestMain.Get(mf, "zmax");
             Assert.Equal((int)(2.0 / 2.0 * zmax + 0.5), fmag[0, 0]);   // |F(0)| = K = F-Max
             mf.Hide();
+
+            // a count typed 3 higher adds 3 rows, typed back it removes them
+            int rows = af.StringGrid1.RowCount;
+            var nr = (NumericUpDown)TestMain.Get(af, "nr");
+            nr.Value += 3;
+            Assert.Equal(rows + 3, af.StringGrid1.RowCount);
+            Assert.Equal((int)nr.Value, af.FAaktnr);
+            nr.Value -= 3;
+            Assert.Equal(rows, af.StringGrid1.RowCount);
             af.Hide();
         }
 
@@ -152,6 +161,17 @@ namespace VELVARIX7CSharp.Tests
                 Assert.Equal("1 -0.9047619047619048 2", k.GetValue("Denom Fz"));
             }
 
+            // a degree typed 3 higher adds 3 empty rows, which count as 0 in the drawing, the stored
+            // coefficients and the real-time filter below; typed back it removes them
+            df.degreen.Value = 4;
+            Assert.Equal(5, df.dataGridView1.RowCount);
+            M.chart2D1.clearAll();
+            df.toolStripButtonWriteF_Click(null, null);
+            Assert.Equal(mag[1], Nearest(0, 1 / (2 * Math.PI))[1], 9);
+            TestMain.Click(df, "butStopq2Reg_Click");
+            using (var k = Microsoft.Win32.Registry.CurrentUser.OpenSubKey(@"Software\MELVIFEN\Velvarix"))
+                Assert.Equal("4 0.047619047619047616 0.047619047619047616 0 0 0", k.GetValue("Num FZ"));
+
             // real time through the hardware simulation card, manual tab: ADC 0 = track bar 1
             TestMain.Click(M, "hardwareSimulationToolStripMenuItem_Click");
             var sim = M.frmSimul;
@@ -162,6 +182,8 @@ namespace VELVARIX7CSharp.Tests
             TestMain.Click(df, "buttonDFoff_Click");
             for (int i = 0; i < 100; i++) TestMain.Call(df, "EventVomMMTimer", null, null);
             Assert.Equal(2.0, (double)TestMain.Get(sim, "dacVal0"), 3);
+            df.degreen.Value = 1;
+            Assert.Equal(2, df.dataGridView1.RowCount);
             tab.SelectedIndex = 1;
             TestMain.Click(M, "noCardToolStripMenuItem_Click");
             df.Hide();

@@ -47,6 +47,10 @@ namespace VELVARIX7CSharp.Tests
             var lo = (frmLoadOptions)TestMain.Get(ls, "frmLO");
             Load(lo, ls, "TBLoad_Click", "in.dat", fin.ToString());
             Load(lo, ls, "TBLoadOut_Click", "out.dat", fout.ToString());
+            // the input loaded again drops the output curve: optimize asks for both
+            Load(lo, ls, "TBLoad_Click", "in.dat", fin.ToString());
+            Assert.Equal(new[] { ": " + TestMain.Get(ls, "Ineed2Curves") }, TestMain.Dismissing(() => TestMain.Click(ls, "ButtonOptimize_Click")));
+            Load(lo, ls, "TBLoadOut_Click", "out.dat", fout.ToString());
             ((NumericUpDown)TestMain.Get(ls, "SpEddegree")).Value = 2;
             ((NumericUpDown)TestMain.Get(ls, "SpEddelay")).Value = 2;
             TestMain.Click(ls, "ButtonOptimize_Click");
@@ -74,21 +78,25 @@ namespace VELVARIX7CSharp.Tests
         {
             // 2PT1 K = 2, T1 = 1, T2 = 0.3, Tz = 0.2 under a two-point controller (B = 10, w = 10)
             const double K = 2, T1 = 1, T2 = 0.3, Tz = 0.2, B = 10, w = 10, dt = 1e-4;
-            var uq = new Queue<double>();
-            for (int i = 0; i < (int)Math.Round(Tz / dt); i++) uq.Enqueue(0);
-            double x1 = 0, x = 0;
-            var data = new StringBuilder();
-            for (int k = 0; k <= 60000; k++)
+            Func<double, string> measured = offset =>
             {
-                if (k % 10 == 0) data.Append((k * dt).ToString("R") + " " + x.ToString("R") + "\r\n");
-                uq.Enqueue(x < w ? B : 0);
-                double u = uq.Dequeue();
-                x1 += dt * (K * u - x1) / T1;
-                x += dt * (x1 - x) / T2;
-            }
+                var uq = new Queue<double>();
+                for (int i = 0; i < (int)Math.Round(Tz / dt); i++) uq.Enqueue(0);
+                double x1 = 0, x = 0;
+                var data = new StringBuilder();
+                for (int k = 0; k <= 60000; k++)
+                {
+                    if (k % 10 == 0) data.Append((k * dt).ToString("R") + " " + (x + offset).ToString("R") + "\r\n");
+                    uq.Enqueue(x < w ? B : 0);
+                    double u = uq.Dequeue();
+                    x1 += dt * (K * u - x1) / T1;
+                    x += dt * (x1 - x) / T2;
+                }
+                return data.ToString();
+            };
             TestMain.Click(M, "N2pointcontrollerident1_Click");
             var z = (ZPR.FormZPR)TestMain.Get(M, "frmZpr");
-            Load(M.frmLO, z, "TBLoad_Click", "zpr.dat", data.ToString());
+            Load(M.frmLO, z, "TBLoad_Click", "zpr.dat", measured(0));
             ((TextBox)TestMain.Get(z, "Editw")).Text = "10";
             ((TextBox)TestMain.Get(z, "Edoffs")).Text = "0";
             ((TextBox)TestMain.Get(z, "Edit12")).Text = "10";
@@ -108,6 +116,19 @@ namespace VELVARIX7CSharp.Tests
             Assert.Equal(Num(z.Edit8T1), Num(M.fcontrdes.Edt1), 4);
             Assert.Equal(0.2, Num(M.flash.textBoxTz), 9);
             Assert.Equal(Num(z.Edit7K), Num(M.fra.textBox1), 4);
+
+            // the same run measured 5 above zero: w = 15 includes the offset, as the times found and w written
+            Load(M.frmLO, z, "TBLoad_Click", "zpr.dat", measured(5));
+            ((TextBox)TestMain.Get(z, "Editw")).Text = "15";
+            ((TextBox)TestMain.Get(z, "Edoffs")).Text = "5";
+            TestMain.Click(z, "butAutoFind_Click");
+            Assert.Empty(TestMain.Dismissing(() => TestMain.Click(z, "B2Ident_Click")));
+            Assert.InRange(Num(z.Edit7K), 0.99 * K, 1.01 * K);
+            Assert.InRange(Num(z.Edit8T1), 0.99 * T1, 1.01 * T1);
+            Assert.InRange(Num((TextBox)TestMain.Get(z, "Editw")), 0.99 * (w + 5), 1.01 * (w + 5));
+            // a w that the model never reaches (above offset + K B): Recompute ends
+            ((TextBox)TestMain.Get(z, "Editw")).Text = "100";
+            TestMain.Dismissing(() => TestMain.Click(z, "B1Recomp_Click"));
         }
 
         [Fact]

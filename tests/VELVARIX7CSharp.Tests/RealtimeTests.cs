@@ -63,6 +63,11 @@ namespace VELVARIX7CSharp.Tests
             var chart = Get<ChartTool.Chart2D>(f, "chart2D1");
             Assert.Equal(5, chart.CurvePoints[0]);
             Assert.Equal(-3.7, chart.getPoint(0, 4)[1], 6);
+            // a new To while switched off does not start sampling
+            ManualCard(20, 0);
+            Get<NumericUpDown>(f, "numericUpDown1").Value = 10;
+            System.Threading.Thread.Sleep(200);
+            Assert.Equal(-3.7, Dac0(), 6);
             Get<TabControl>(main.frmSimul, "tabControl1").SelectedIndex = 1;
         }
 
