@@ -515,7 +515,7 @@ private void calcPFC_Parameters()
   iH   = (int)numH.Value;  
   iHBay = (int)numHDBBay.Value;
   
-  fTr  = (double)(double)numTr.Value;  
+  fTr  = (double)numTr.Value;  
   // Lambda is the per-sample decay of a reference path that settles in about Tr, since three time
   // constants reach about 95 %. For example, T0 = 0.1 and Tr = 3 give exp(-0.1) = 0.905.
   double q0 = Math.Exp(-fT0 * 3 / fTr);

@@ -262,12 +262,12 @@ public Meshform(TFAnalogfilter m)
                 gridw = A;
                 meinAF.meinMain.ConvertToDouble( edgrids.Text,ref A);
                 grids = A;		// aus TextBoxen holen
-                alph = (double)  (double)( hor_eye.Value) * pid180;
+                alph = (double)hor_eye.Value * pid180;
                 // The horizontal depth offset in pixels. Example: at -30°, sin/(|sin|+cos) =
                 // -0.5/1.366 ≈ -0.366 of the width, so the mesh leans left. Abs keeps the
                 // denominator positive for negative angles.
                 dlr = (int) Math.Truncate(Math.Sin(alph) / (Math.Sin(Math.Abs(alph)) + Math.Cos(alph)) * pictureBox1.Width);
-                alph= (double) (double) (vert_eye.Value) * pid180;
+                alph= (double)vert_eye.Value * pid180;
                 // The vertical depth in pixels. At 30° this is 0.366 of the height.
                 s_zahl = (int) Math.Truncate(Math.Sin(alph) / (Math.Sin(alph) + Math.Cos(alph)) * pictureBox1.Height);
 

@@ -79,7 +79,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             _microTimer.Interval = (uint)(numericUpDown1.Value * 1000);
             _microTimer.Start();
             // t0rtc holds the same interval in seconds for the chart's x axis.
-            t0rtc = (double)(double)numericUpDown1.Value * 0.001;
+            t0rtc = (double)numericUpDown1.Value * 0.001;
 
             timerDisplay.Enabled = true;
         }
@@ -179,7 +179,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             _microTimer.Interval = (long)(numericUpDown1.Value * 1000);
             if (timerDisplay.Enabled)
                 _microTimer.Start();
-            t0rtc = (double)(double)numericUpDown1.Value * 0.001;       
+            t0rtc = (double)numericUpDown1.Value * 0.001;       
         }
 
         private void FormSampleHold_FormClosing(object sender, FormClosingEventArgs e)
