@@ -170,7 +170,6 @@ namespace AdaptControl
             // The micro timer interval is in microseconds while the control shows milliseconds,
             // e.g. 5 ms gives 5000.
             _microTimer.Interval = (long)numTimeInterval.Value * 1000;
-            _microTimer.Start();
 
             meinMain.ConvertToDouble(tbUoff.Text, ref uoff); meinMain.ConvertToDouble(tbAmp.Text, ref amp); 
             meinMain.ConvertToDouble(tbComp.Text, ref DZcompensation); meinMain.ConvertToDouble(tbNoiseZ1.Text, ref NoiseAtZ1);
@@ -179,8 +178,7 @@ namespace AdaptControl
                 Int32.TryParse(tbPulse.Text, out pulse);
             }
             onRecord = false;
-            // State is reset before the first timer callback uses it only if the callback has not
-            // fired yet, so this setup runs right after the timer is started.
+            // State is reset before the timer is started at the end, so the first callback uses it.
             initController();
             // The analog output is set to zero before the run, so the process starts from a
             // defined actuator value.
@@ -237,6 +235,7 @@ namespace AdaptControl
             xmodpredold = 0.0;
             distcomp = 0;
             distfilt1 = 0.0;
+            _microTimer.Start();
         }
 
         /// <summary>

@@ -27,8 +27,8 @@ namespace CraneModelMirevio
         double cpendpospt1;
         double cPendymax = 10.0;
         double cPendymin = -10.0;
-        double Pend6Uhr;
-        double Pend12Uhr;
+        double Pend6Uhr = 7.5;
+        double Pend12Uhr = 2.5;
         double winkel;
 
         System.Diagnostics.Stopwatch stopwatch1;
@@ -441,9 +441,6 @@ namespace CraneModelMirevio
 
         void cinit()
         {
-            Pend6Uhr = 7.5;
-            Pend12Uhr = 2.5;
-
             cPendxrmin = -5.0;
             cPendxrmax = 5.0;
             cdxrmax1s = 100.0;

@@ -26,7 +26,7 @@ namespace CraneModelMirevio
         double cpendposx, cpendposxold, cxsoll, PendelV;
         double cxinV;
         double cpendpospt1;
-        double Pend6Uhr, Pend12Uhr;
+        double Pend6Uhr = 8.31, Pend12Uhr = 2.86;   // defaults until the Accept buttons store a calibration
         double winkel;
         Stopwatch stopwatch1;
         Graphics gPB;
@@ -319,8 +319,7 @@ namespace CraneModelMirevio
 			else
             {
 				// While not running, every tick resets the controller states through cinit. A
-				// restart therefore begins from zero states, and the calibration values go back to
-				// their defaults.
+				// restart therefore begins from zero states and keeps the calibration values.
 				cinit();
             }
         }
@@ -387,11 +386,6 @@ namespace CraneModelMirevio
 
         private void cinit()
         {
-            // Defaults for the hanging and upright readings. They overwrite values stored by the
-            // Accept buttons whenever cinit runs.
-            Pend6Uhr = 8.31;
-            Pend12Uhr = 2.86;
-
             cPendxrmin = -10.0;
             cPendxrmax = +10.0;
             cdxrmax1s = 100.0;               // wagepos.m/s zul.

@@ -1012,9 +1012,8 @@ namespace DFUFK
 					meinMain.ConvertToDouble(InputList[i + 3 + inpLength + mpC], ref val);
 					this.StringGrid1.Cell(i,2, String.Format("{0:e}",Convert.ToString(val)));
 				}
-				// The delay line is read only when the count passes 5 + m + n. This test does not
-				// include the title lines.
-				if (InputList.Count > (5 + npC + mpC))
+				// The delay line, after the title lines and 4 + m + n further lines, is optional.
+				if (InputList.Count > (4 + inpLength + npC + mpC))
 				{
 					meinMain.ConvertToDouble(InputList[4 + inpLength + npC + mpC], ref val);
 					ETz.Text = String.Format("{0:e}", Convert.ToString(val));

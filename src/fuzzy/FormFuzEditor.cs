@@ -1509,6 +1509,14 @@ namespace fuzzy
     /// </summary>
     private void panel1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
     {
+      // A partly filled rule row is not in the text yet, so the grid is not rebuilt from it
+      // until the row is complete.
+      foreach(DataGridViewRow row in dataGridView1.Rows)
+      {
+        int empty = 0;
+        foreach(DataGridViewCell cell in row.Cells) if(cell.Value == null) empty++;
+        if(empty > 0 && empty < row.Cells.Count) return;
+      }
       this.buttonDraw_Click(sender, null);
     }
 

@@ -462,9 +462,8 @@ namespace idregress
 				meinMain.ConvertToDouble(tBRGA.Text,ref RGA);
 				meinMain.ConvertToDouble(tBUGA.Text,ref UGA);
 				x=parameter[1]/UGA;
-				if (x!=1) RiGA=RGA;
+				if (x!=1) RiGA=RGA*x/(1-x);
 				else RiGA=1e10;
-				RiGA=RGA;
 				// Takes parameter[2] as a time constant in seconds and gives C=tau/R in µF.
 				// Example: 0.47 s with 1000 Ohm gives 470 µF.
 				CGA=(parameter[2]/RGA)*1e6;

@@ -144,6 +144,10 @@ namespace VELVARIX7CSharp.Tests
             list.Rows[last].Selected = true;
             TestMain.Click(ed, "buttonDeleteRule_Click");
             Assert.Equal("pos", matrix.Rows[1].Cells[0].Value);
+            // a repaint keeps a rule row that is only partly filled in
+            list.Rows[0].Cells[3].Value = null;
+            TestMain.Call(ed, "panel1_Paint", null, null);
+            Assert.Null(list.Rows[0].Cells[3].Value);
             File.Delete(path);
         }
 
@@ -159,6 +163,25 @@ namespace VELVARIX7CSharp.Tests
             d.StringGrid1.Cell(0, 1, "8");
             d.StringGrid1.Cell(1, 1, "0");
             return d;
+        }
+
+        [Fact]
+        public void UfkOpen_ReadsDelayAfterAnyNumberOfTitleLines()
+        {
+            DFUFK.DFUFK1 d = main.Value.dfufk;
+            d.Show();
+            string file = Path.Combine(Path.GetTempPath(), Path.GetRandomFileName() + ".ufk");
+            var et = (TextBox)TestMain.Get(d, "ETz");
+            ((OpenFileDialog)TestMain.Get(d, "OpenDialog1")).FileName = file;
+            foreach (var c in new[] { Tuple.Create("", "0.25"), Tuple.Create("!a\r\n!b\r\n", "") })
+            {
+                et.Text = "0";
+                File.WriteAllText(file, c.Item1 + "0\r\n1\r\n2\r\n1\r\n3\r\n" + c.Item2);
+                MainWindowTests.Accepting(() => TestMain.Click(d, "TBopen_Click"));
+                Assert.Equal("3", d.StringGrid1.Cell(1, 2).ToString());
+                Assert.Equal(c.Item2 == "" ? "0" : c.Item2, et.Text);   // without a delay line it stays
+            }
+            File.Delete(file);
         }
 
         [Fact]

@@ -44,6 +44,16 @@ namespace VELVARIX7CSharp.Tests
             Run(f, "EventVomMMTimer", 11);          // b0 = 0: the output lags one sample
             TestMain.Click(f, "butStop_Click");
             Assert.Equal(2 * 5 * (1 - Math.Exp(-1)), Dac0(), 4);
+            TestMain.Click(f, "butStart_Click");    // a new run starts from rest
+            Run(f, "EventVomMMTimer", 1);
+            TestMain.Click(f, "butStop_Click");
+            Assert.Equal(0.0, Dac0(), 6);
+            // in F(z) mode the gain buttons scale b0 too
+            Get<RadioButton>(f, "rBFz").Checked = true;
+            var grid = Get<DataGridView>(f, "dataGridView1");
+            grid.Rows[0].Cells[1].Value = "1";
+            foreach (var b in new[] { "Bkup_Click", "BitBtnkminus_Click", "Bkdown_Click" }) TestMain.Click(f, b);
+            Assert.Equal("-1", grid.Rows[0].Cells[1].Value);
             Get<TabControl>(main.frmSimul, "tabControl1").SelectedIndex = 1;
         }
 
@@ -91,6 +101,10 @@ namespace VELVARIX7CSharp.Tests
                 bool crane = c.Item2.StartsWith("frmCrane");
                 if (crane)
                 {
+                    ManualCard(50, 70);   // pendulum hangs at 7 V: calibrated 6 o'clock
+                    Get<RadioButton>(f, "rbZero").Checked = true;
+                    TestMain.Click(f, "buttonAccept6Clock_Click");
+                    ManualCard(50, 75);
                     TestMain.Click(f, "buttonRestPos_Click");
                     Get<RadioButton>(f, "rbWithDamping").Checked = true;
                 }
@@ -105,6 +119,7 @@ namespace VELVARIX7CSharp.Tests
                 if (crane) Get<RadioButton>(f, "rbStop").Checked = true;
                 else TestMain.Click(f, "buttonStop_Click");
                 Assert.Equal(0.0, Dac0());
+                if (crane) { Run(f, "onMMTimer1", 1); Assert.Equal(7.0, Get<double>(f, "Pend6Uhr"), 6); }   // stopped ticks keep it
             }
             Get<TabControl>(main.frmSimul, "tabControl1").SelectedIndex = 1;
             foreach (var rb in new[] { "rBAI1", "rBA2", "rB6024" })   // undo the crane windows' Load

@@ -35,6 +35,12 @@ namespace VELVARIX7CSharp.Tests
             Fit("rbpt1", 3, t => 2 * (1 - Math.Exp(-t / 0.5)));
             Assert.Equal(2, Par(1), 3);
             Assert.Equal(0.5, Par(2), 3);
+            // capacitor charged to 2 V of 2.5 V through 1000 Ohm: leakage Ri = R x/(1-x), C = T1/R
+            ((TextBox)Get("tBRGA")).Text = "1000";
+            ((TextBox)Get("tBUGA")).Text = "2.5";
+            Call("tBUGA_Leave", null, EventArgs.Empty);
+            Assert.Equal("Ri= 4000 Ohm", ((Label)Get("labelErgRi")).Text);
+            Assert.Equal("C= 500µF", ((Label)Get("labelErgC")).Text);
         }
 
         [Fact]

@@ -380,9 +380,8 @@ namespace VELVARIX7CSharp.Hardwaretools
             par1.Text = (mtetz * 2).ToString("G8");
             if (rBFz.Checked)
             {
-                // In F(z) mode scaling the gain means scaling every b_i with i >= 1; b0 in row 0
-                // is left unchanged.
-                for (int i = 1; (i <= degreen.Value); i++)
+                // In F(z) mode scaling the gain means scaling every b_i, b0 in row 0 included.
+                for (int i = 0; (i <= degreen.Value); i++)
                 {
                     meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[1].Value.ToString(), ref mtetz);
                     mtetz = mtetz * 2;
@@ -399,7 +398,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             par1.Text = (mtetz/2).ToString("G8");
             if (rBFz.Checked)
             {
-                for (int i = 1; (i <= degreen.Value); i++)
+                for (int i = 0; (i <= degreen.Value); i++)
                 {
                     meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[1].Value.ToString(), ref mtetz);
                     mtetz = mtetz / 2;
@@ -416,7 +415,7 @@ namespace VELVARIX7CSharp.Hardwaretools
             par1.Text = (-mtetz).ToString("G8");
             if (rBFz.Checked)
             {
-                for (int i = 1; (i <= degreen.Value); i++)
+                for (int i = 0; (i <= degreen.Value); i++)
                 {
                     meinMain.ConvertToDouble(dataGridView1.Rows[i].Cells[1].Value.ToString(), ref mtetz);
                     mtetz = mtetz * (-1);
@@ -617,6 +616,7 @@ namespace VELVARIX7CSharp.Hardwaretools
                 Dxout[i] = 0;
             }
             for (int i = 0; i < (int)delay.Length; i++) delay[i] = 0;
+            sum = 0;
             _microTimer.Start();
 
         }
