@@ -1505,12 +1505,11 @@ namespace fuzzy
 
     /// <summary>
     /// Drawings made through CreateGraphics vanish on repaint, so every paint of panel1 re-parses
-    /// and redraws everything.
+    /// and redraws everything. While a rule row is only partly filled it is not in the text yet,
+    /// so nothing is rebuilt until the row is complete.
     /// </summary>
     private void panel1_Paint(object sender, System.Windows.Forms.PaintEventArgs e)
     {
-      // A partly filled rule row is not in the text yet, so the grid is not rebuilt from it
-      // until the row is complete.
       foreach(DataGridViewRow row in dataGridView1.Rows)
       {
         int empty = 0;
